@@ -1,0 +1,8 @@
+-- Stand-in of the outside WELDETRO Web Service: what only the server's own tools would fill.
+INSERT INTO USERS VALUES (1, 'admin', 'admin', 'Administrators', 1, 49);
+INSERT INTO USERS VALUES (2, 'operator', 'operator', 'Operators', 2, 44);
+-- Texts (group|key|subkey|singular-plural) in German (49) and English (44).
+INSERT INTO TEXTE VALUES (1, 23417, 11, 0, 49, 'Anmeldefehler, bitte erneut versuchen.');
+INSERT INTO TEXTE VALUES (1, 23417, 11, 0, 44, 'Login error, please try again.');
+INSERT INTO TEXTE VALUES (1, 23417, 21, 0, 49, 'Anmeldefehler. Bitte Passwort prüfen.');
+INSERT INTO TEXTE VALUES (1, 23417, 21, 0, 44, 'Login error. Please check your password.');

@@ -1,0 +1,22 @@
+using Microsoft.AspNetCore.SignalR.Client;
+
+namespace WELDETROWeb.Tests;
+
+[Collection("server")]
+public class LoginTests(ServerFixture server)
+{
+    [Fact]
+    public async Task LoginWithUserOfTheServiceSucceeds()
+    {
+        await using Browser browser = await server.Login();
+    }
+
+    [Fact]
+    public async Task WrongPasswordIsRefusedWithTheText()
+    {
+        await using Browser browser = (await server.Connect()).On("errorWithoutConnection", typeof(string), typeof(string), typeof(string));
+        Assert.False(await browser.Hub.InvokeAsync<bool>("login", new qsSTAT.StartParameter { user = "admin", passwort = "wrong", language = "EN", applicationConfigurationJson = "{}" }));
+        object[] message = await browser.Next("errorWithoutConnection");
+        Assert.Equal("Login error. Please check your password.", message[1]);
+    }
+}
