@@ -38,7 +38,8 @@ namespace qsSTAT
     public enum RTMWizardCharacteristicsTypeView
     {
         SCROLLBAR = 0,
-        ROTATIVE = 1
+        ROTATIVE = 1,
+        MAXIMIZE = 2
     }
 
     public enum SHORTLINKSMODULS
@@ -50,5 +51,124 @@ namespace qsSTAT
     {
         GLOBAL = 0,
         LOCAL = 1
+    }
+
+    /// <summary>
+    /// Result codes of the web service operations. Every operation answers 0 on success.
+    /// </summary>
+    public enum Return
+    {
+        eDFQ_SUCCESS = 0
+    }
+
+    /// <summary>
+    /// Op_Code of GetGlobalInfo. RTMDataLoader asks with the literal 2 for the characteristic count
+    /// of a part, so QSGI_CHARS has that value.
+    /// </summary>
+    public enum QSGlobalInfo
+    {
+        QSGI_CHARS = 2
+    }
+
+    /// <summary>
+    /// Op_Code of GetGlobalInfo that answers the state of a value database (a DBState value). It is
+    /// kept apart from the other op codes the code uses (2, 4, 250, 300, 301).
+    /// </summary>
+    public enum DBInfo
+    {
+        eDFQ_DB_DBSTATE = 200
+    }
+
+    /// <summary>
+    /// Passed as the Char_Nr argument of GetGlobalInfo together with DBInfo.eDFQ_DB_DBSTATE; the
+    /// Part_Nr argument carries the database number.
+    /// </summary>
+    public enum Info
+    {
+        eDFQ_DBINFO_STATE = 1
+    }
+
+    /// <summary>
+    /// State of a value database as answered by GetGlobalInfo with DBInfo.eDFQ_DB_DBSTATE. Only ACT
+    /// and CLOSED count as usable (Utils.checkDBstate).
+    /// </summary>
+    public enum DBState
+    {
+        eDFQ_DB_NC = 0,
+        eDFQ_DB_ACT = 1,
+        eDFQ_DB_CLOSED = 2,
+        eDFQ_DB_USED = 3,
+        eDFQ_DB_SUSP = 4,
+        eDFQ_DB_UNKNOWN = 5
+    }
+
+    /// <summary>
+    /// k_r_key of CreateFilter (a byte). The code passes the same numbers as literals: 1 for a filter
+    /// on a field value (e.g. K1000, K2000, K0010) and 3 for the value-count limit.
+    /// </summary>
+    public enum FilterType
+    {
+        FIELD_VALUE = 1,
+        VALUE_COUNT = 3
+    }
+
+    /// <summary>
+    /// CompOp of CreateFilter (a byte). EXACT is the 0 the code passes for plain field filters, ASCII
+    /// the 129 it passes with the value-count limit.
+    /// </summary>
+    public enum TextOperators
+    {
+        EXACT = 0,
+        ASCII = 129
+    }
+
+    /// <summary>
+    /// CompOp of CreateFilter (a byte) for date and time conditions. The last-hours filter of
+    /// RTMDataLoader passes 2 for "from this time on".
+    /// </summary>
+    public enum dateTimeCompareType
+    {
+        GreaterOrEqual = 2,
+        LowerOrEqual = 4
+    }
+
+    /// <summary>
+    /// Operator of CreateFilterFromFilters (a byte). RTMDataLoader joins characteristic filters with
+    /// 1 (OR) and the part filter with that result with 0 (AND).
+    /// </summary>
+    public enum FilterOperators
+    {
+        FilterOpAND = 0
+    }
+
+    /// <summary>
+    /// Field (ausgabepunkt) of CreateFilter for the keyword filters on the date/time field K0004,
+    /// whose values are keywords such as ACTUAL_LIMITS or "LAST n VALUES".
+    /// </summary>
+    public enum QueryKeyword
+    {
+        QGCN__FORMDAT_KEYWORD = 4
+    }
+
+    /// <summary>
+    /// Value of PlantViewer.dbType for the database whose SQL limits rows with FETCH FIRST n ROWS
+    /// ONLY. Reporting.getHistShiftTimefromDB tests the same case with the literal 3.
+    /// </summary>
+    public enum plantviewDBType
+    {
+        enum_Sql = 3
+    }
+}
+
+namespace qsSTAT.Models.PlantViewer
+{
+    /// <summary>
+    /// Time unit of the plant viewer (Connection.plvTimeUnit). It has the values of the matching
+    /// TIMEUNITS entries, so the shift (ACT_SHIFT = 1) is the one unit that is neither Stunde nor Tag.
+    /// </summary>
+    public enum TimeUnits
+    {
+        Stunde = (int)TIMEUNITS.ACT_HOUR,
+        Tag = (int)TIMEUNITS.ACT_DAY
     }
 }

@@ -22,6 +22,15 @@ namespace qsSTAT
         }
 
         /// <summary>
+        /// Module numbers for LauncherConfig.module. QSSTAT is the module key that maskReader also
+        /// tests for the statistics module (Connection.ModuleKey == 30).
+        /// </summary>
+        public enum Module
+        {
+            QSSTAT = 30
+        }
+
+        /// <summary>
         /// Each key holds four integers: group, key, subkey and a singular/plural flag. getText
         /// parses them in that order. A few entries hold no '|' and are returned unchanged as
         /// literal text. Several names share one key, for example INFO_Deleted and INFO_DELETED, so

@@ -1,7 +1,19 @@
 using qdrcLib;
 
 namespace qsSTAT {
-	public class TShortDataTreeChildnode {
+	/// <summary>
+	/// Answer of GetGeneralTree: the nodes found, each with its child nodes.
+	/// </summary>
+	public class TShortDataTreeObject {
+		public TShortDataTreeFields fields { get; set; }
+	}
+
+	public class TShortDataTreeFields
+	{
+		public TreeStructNode[] nodes { get; set; }
+	}
+
+	public class TreeStructNode {
 		public string type { get; set; }
 		public TShortDataTreeFields2 fields { get; set; }
 	}
@@ -12,10 +24,9 @@ namespace qsSTAT {
 		public int nodeType { get; set; }
 		public string descr { get; set; }
 		/// <summary>
-		/// Newtonsoft.Json fills an object property with a raw JToken, so child entries arrive
-		/// untyped.
+		/// Null when the node has no children.
 		/// </summary>
-		public object childNodes { get; set; }
+		public TreeStructNode[] childNodes { get; set; }
 		public string changeDate { get; set; }
 		public string creationDate { get; set; }
 		public int ownerKey { get; set; }

@@ -1,9 +1,31 @@
 namespace qsSTAT
 {
     /// <summary>
-    /// Value 3 is skipped, so numbers cannot be treated as a contiguous range.
+    /// A file of the general file tree as exchanged with the browser: a PDF report or a template
+    /// (JSON text). data holds the PDF as base64 or the template text.
     /// </summary>
-    public enum TREEFILETYPE { PDF = 1, TEMPLATE = 2, TEMPLATE_DASHBOARD = 4, TEMPLATE_RTM = 5 }
+    public class ITreeFile
+    {
+        public string id { get; set; }
+        public string name { get; set; }
+        public int type { get; set; }
+        public bool isPrivate { get; set; }
+        public string data { get; set; }
+
+        /// <summary>
+        /// Value 3 is skipped, so numbers cannot be treated as a contiguous range.
+        /// </summary>
+        public enum FileTypes { PDF = 1, QOP_TEMPLATE = 2, WEB_DASHBOARD = 4, RTM_TEMPLATE = 5 }
+
+        /// <summary>
+        /// Application names (Connection.QConfig.name) whose templates are parsed when read.
+        /// </summary>
+        public static class FileModuleSourceRtm
+        {
+            public const string QOP = "QOP";
+            public const string RTM = "RTM";
+        }
+    }
 
     public enum TreeFileFilter { ALL = 1, USER = 2, LAST = 3 }
 

@@ -4,6 +4,8 @@ using System.Net;
 using System.Xml.Serialization;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
+using WELDETROWebRestore;
+using WELDETROWebRestore.Options;
 namespace qsSTAT
 {
   public class MaskReader

@@ -1,5 +1,7 @@
 using Newtonsoft.Json;
 using Q_DAS_Web;
+using System;
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
 namespace qsSTAT
@@ -119,6 +121,20 @@ namespace qsSTAT
         /// that fills it.
         /// </summary>
         public bool checkedForThisTimeperiodActIsAct { get; set; }
+    }
+
+    /// <summary>
+    /// A link of a node (NodeElement.links). No member is read by the back end.
+    /// </summary>
+    public class AlarmLink
+    {
+    }
+
+    /// <summary>
+    /// Sub-catalog data of a node (NodeElement.subCatalogInfo). No member is read by the back end.
+    /// </summary>
+    public class SubcatalogInfo
+    {
     }
 
     public class ReportingValues

@@ -377,6 +377,27 @@ namespace qsSTAT
         }
         public object? page { get; set; }
 
+        /// <summary>
+        /// subType of an RTM area content (type 10). The values are those of CustomPropertySubType,
+        /// which the customProperties setter above dispatches on (1 to 4).
+        /// </summary>
+        public enum customComponentType
+        {
+            CUSTOM_COMPONENT_PARTAREA = (int)CustomPropertySubType.PART_AREA,
+            CUSTOM_COMPONENT_CHARACTERISTICAREA = (int)CustomPropertySubType.CHAR_AREA,
+            CUSTOM_COMPONENT_INFOAREA = (int)CustomPropertySubType.INFO_AREA,
+            CUSTOM_COMPONENT_CAVITYAREA = (int)CustomPropertySubType.CAVITY_AREA
+        }
+
+        /// <summary>
+        /// type of a content. An image content carries its picture in PlvProperties.image, and the
+        /// setter above yields PlvProperties only for type 8, so IMAGE has that value.
+        /// </summary>
+        public enum ContentTypeRtm
+        {
+            IMAGE = (int)CustomPropertyType.PlvProperties
+        }
+
     }
 
 
@@ -405,6 +426,29 @@ namespace qsSTAT
         public IGraphicOptions? graphicOptions { get; set; } = null;
         public string? image { get; set; } = null;
 
+    }
+
+    /// <summary>
+    /// Size in pixels of a reporting graphic.
+    /// </summary>
+    public class IGraphicOptions
+    {
+        public int width { get; set; }
+        public int height { get; set; }
+    }
+
+    /// <summary>
+    /// Selection of a plant viewer reporting graphic. Each array holds the browser's choices; only
+    /// element 0 is used (organizationUnit: all of them).
+    /// </summary>
+    public class IAnalysisAndReportingValues
+    {
+        public ITreeNodeItem[] organizationUnit { get; set; }
+        public int[] indicator { get; set; }
+        public int[] period { get; set; }
+        public int[] division { get; set; }
+        public int[] graphic { get; set; }
+        public IGraphicOptions graphicOptions { get; set; }
     }
     public class QOPClasses
     {

@@ -1326,3 +1326,419 @@ public class MaskMask_GroupboxMask_Richedit {
         set => contentField = value;
     }
 }
+
+/// <summary>
+/// Root of an input mask as answered by GetInputMask: one Elements node whose children are group
+/// boxes and loose controls.
+/// </summary>
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+[System.Xml.Serialization.XmlRoot(Namespace = "", IsNullable = false)]
+public class Mask {
+    /// <summary>
+    /// Internal rather than private because MaskReader reads the field directly; XmlSerializer
+    /// fills it through the Elements property.
+    /// </summary>
+    internal MaskElements elementsField;
+
+    public MaskElements Elements {
+        get => elementsField;
+        set => elementsField = value;
+    }
+
+    /// <summary>
+    /// Holds the top-level items in document order. A group box holds the controls inside it;
+    /// any other control stands on its own.
+    /// </summary>
+    [System.Serializable]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType = true)]
+    public class MaskElements {
+        private object[] itemsField;
+
+        /// <summary>
+        /// The element name picks the item class. Stays null when Elements has no children.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("Mask_Groupbox", typeof(MaskMask_Groupbox))]
+        [System.Xml.Serialization.XmlElement("Mask_Combobox", typeof(MaskMask_GroupboxMask_Combobox))]
+        [System.Xml.Serialization.XmlElement("Mask_Edit", typeof(MaskMask_GroupboxMask_Edit))]
+        [System.Xml.Serialization.XmlElement("Mask_Date_Edit", typeof(MaskElementsMask_GroupboxMask_Date_Edit))]
+        [System.Xml.Serialization.XmlElement("Mask_Fileedit", typeof(MaskMask_GroupboxMask_Fileedit))]
+        [System.Xml.Serialization.XmlElement("Mask_Richedit", typeof(MaskMask_GroupboxMask_Richedit))]
+        [System.Xml.Serialization.XmlElement("Mask_Button", typeof(MaskMask_GroupboxMask_Button))]
+        [System.Xml.Serialization.XmlElement("Mask_Listbox", typeof(MaskMask_GroupboxMask_Listbox))]
+        [System.Xml.Serialization.XmlElement("Mask_Datetime_Edit", typeof(MaskMask_GroupboxMask_Datetime_Edit))]
+        [System.Xml.Serialization.XmlElement("Mask_Checkbox", typeof(MaskMask_GroupboxMask_Checkbox))]
+        [System.Xml.Serialization.XmlElement("Mask_Diredit", typeof(MaskMask_GroupboxMask_Diredit))]
+        [System.Xml.Serialization.XmlElement("Mask_Float_Edit", typeof(MaskMask_GroupboxMask_Float_Edit))]
+        [System.Xml.Serialization.XmlElement("Mask_Spinedit", typeof(MaskMask_GroupboxMask_Spinedit))]
+        public object[] Items {
+            get => itemsField;
+            set => itemsField = value;
+        }
+    }
+}
+
+/// <summary>
+/// Group box. It holds the shared layout attributes, a caption and the controls inside it; group
+/// boxes do not nest.
+/// </summary>
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class MaskMask_Groupbox {
+    /// <summary>
+    /// Stays null when the group box is empty, so callers must check it before looping.
+    /// </summary>
+    private object[] itemsField;
+
+    private int leftField;
+
+    private int topField;
+
+    private int rightField;
+
+    private int bottomField;
+
+    private int widthField;
+
+    private int heightField;
+
+    private string textField;
+
+    [System.Xml.Serialization.XmlElement("Mask_Combobox", typeof(MaskMask_GroupboxMask_Combobox))]
+    [System.Xml.Serialization.XmlElement("Mask_Edit", typeof(MaskMask_GroupboxMask_Edit))]
+    [System.Xml.Serialization.XmlElement("Mask_Date_Edit", typeof(MaskElementsMask_GroupboxMask_Date_Edit))]
+    [System.Xml.Serialization.XmlElement("Mask_Fileedit", typeof(MaskMask_GroupboxMask_Fileedit))]
+    [System.Xml.Serialization.XmlElement("Mask_Richedit", typeof(MaskMask_GroupboxMask_Richedit))]
+    [System.Xml.Serialization.XmlElement("Mask_Button", typeof(MaskMask_GroupboxMask_Button))]
+    [System.Xml.Serialization.XmlElement("Mask_Listbox", typeof(MaskMask_GroupboxMask_Listbox))]
+    [System.Xml.Serialization.XmlElement("Mask_Datetime_Edit", typeof(MaskMask_GroupboxMask_Datetime_Edit))]
+    [System.Xml.Serialization.XmlElement("Mask_Checkbox", typeof(MaskMask_GroupboxMask_Checkbox))]
+    [System.Xml.Serialization.XmlElement("Mask_Diredit", typeof(MaskMask_GroupboxMask_Diredit))]
+    [System.Xml.Serialization.XmlElement("Mask_Float_Edit", typeof(MaskMask_GroupboxMask_Float_Edit))]
+    [System.Xml.Serialization.XmlElement("Mask_Spinedit", typeof(MaskMask_GroupboxMask_Spinedit))]
+    public object[] Items {
+        get => itemsField;
+        set => itemsField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Left {
+        get => leftField;
+        set => leftField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Top {
+        get => topField;
+        set => topField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Right {
+        get => rightField;
+        set => rightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Bottom {
+        get => bottomField;
+        set => bottomField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Width {
+        get => widthField;
+        set => widthField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Height {
+        get => heightField;
+        set => heightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Text {
+        get => textField;
+        set => textField = value;
+    }
+}
+
+/// <summary>
+/// Combo box. It holds the shared layout attributes, the selected entry (ContentKey, or Content for
+/// fields with a non-catalog list) and a child list of key and value entries.
+/// </summary>
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class MaskMask_GroupboxMask_Combobox {
+    /// <summary>
+    /// Stays null when the XML has no ContentsList element; an empty wrapper element gives an array
+    /// of length zero instead.
+    /// </summary>
+    private MaskMask_GroupboxMask_ComboboxListItem[] contentsListField;
+
+    private int leftField;
+
+    private int topField;
+
+    private int rightField;
+
+    private int bottomField;
+
+    private int widthField;
+
+    private int heightField;
+
+    private int keyField;
+
+    private string textField;
+
+    private string contentField;
+
+    /// <summary>
+    /// The key of the selected list entry as text; it must parse as an integer when present.
+    /// </summary>
+    private string contentKeyField;
+
+    private string dutyField;
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Duty {
+        get => dutyField;
+        set => dutyField = value;
+    }
+
+    /// <summary>
+    /// The list is a wrapper element whose children are named ListItem, as for the list box.
+    /// </summary>
+    [System.Xml.Serialization.XmlArrayItem("ListItem", IsNullable = false)]
+    public MaskMask_GroupboxMask_ComboboxListItem[] ContentsList {
+        get => contentsListField;
+        set => contentsListField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Left {
+        get => leftField;
+        set => leftField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Top {
+        get => topField;
+        set => topField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Right {
+        get => rightField;
+        set => rightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Bottom {
+        get => bottomField;
+        set => bottomField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Width {
+        get => widthField;
+        set => widthField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Height {
+        get => heightField;
+        set => heightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Key {
+        get => keyField;
+        set => keyField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Text {
+        get => textField;
+        set => textField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Content {
+        get => contentField;
+        set => contentField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string ContentKey {
+        get => contentKeyField;
+        set => contentKeyField = value;
+    }
+}
+
+/// <summary>
+/// Push button. It holds the shared layout attributes, its key and its caption.
+/// </summary>
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class MaskMask_GroupboxMask_Button {
+    private int leftField;
+
+    private int topField;
+
+    private int rightField;
+
+    private int bottomField;
+
+    private int widthField;
+
+    private int heightField;
+
+    private int keyField;
+
+    private string textField;
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Left {
+        get => leftField;
+        set => leftField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Top {
+        get => topField;
+        set => topField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Right {
+        get => rightField;
+        set => rightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Bottom {
+        get => bottomField;
+        set => bottomField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Width {
+        get => widthField;
+        set => widthField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Height {
+        get => heightField;
+        set => heightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Key {
+        get => keyField;
+        set => keyField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Text {
+        get => textField;
+        set => textField = value;
+    }
+}
+
+/// <summary>
+/// Check box. Enabled and Checked are ints rather than bools, so the XML holds numbers; 1 means
+/// checked.
+/// </summary>
+[System.Serializable]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class MaskMask_GroupboxMask_Checkbox {
+    private int leftField;
+
+    private int topField;
+
+    private int rightField;
+
+    private int bottomField;
+
+    private int widthField;
+
+    private int heightField;
+
+    private int keyField;
+
+    private int enabledField;
+
+    private int checkedField;
+
+    private string textField;
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Left {
+        get => leftField;
+        set => leftField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Top {
+        get => topField;
+        set => topField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Right {
+        get => rightField;
+        set => rightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Bottom {
+        get => bottomField;
+        set => bottomField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Width {
+        get => widthField;
+        set => widthField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Height {
+        get => heightField;
+        set => heightField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Key {
+        get => keyField;
+        set => keyField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Enabled {
+        get => enabledField;
+        set => enabledField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public int Checked {
+        get => checkedField;
+        set => checkedField = value;
+    }
+
+    [System.Xml.Serialization.XmlAttribute]
+    public string Text {
+        get => textField;
+        set => textField = value;
+    }
+}
