@@ -144,6 +144,7 @@ namespace qsSTAT
                     result = Connection.ws.CreateFilter(Connection.Handle, krkey, qmfield, dateTimeEnd, Convert.ToByte(dateTimeCompareType.LowerOrEqual), out querieHandle);            
                     queryHandles += "<Filter FilterHandle =\"" + querieHandle + "\"/>";
                 }
+                return queryHandles;
             }
             catch (Exception err) { };
 
@@ -698,16 +699,16 @@ namespace qsSTAT
 
         public DateTime GetFirstDayOfQuarter(DateTime originalDate)
         {
-            // Example: for a date in May, GetLastQuarter gives 1, and 3 * 1 = March 1, minus two
-            // months, gives January 1.
-            return new DateTime(originalDate.Year, (3 * GetLastQuarter(originalDate)), 1).AddMonths(-2);
+            // Example: for a date in May, GetLastQuarter gives 1, and 3 * 1 - 2 gives January 1; for
+            // a date in February it gives October 1 of the year before.
+            return new DateTime(originalDate.AddMonths(-3).Year, 3 * GetLastQuarter(originalDate) - 2, 1);
         }
 
         public int GetLastQuarter(DateTime fromDate)
         {
-            // Example: for May, four months earlier is January; 1 / 3 = 0 in integer division,
-            // plus 1 gives 1. For January, four months earlier is September: 9 / 3 + 1 = 4.
-            return (int)((fromDate.AddMonths(-4).Month / 3) + 1);
+            // The quarter before the date's own. Example: for May, three months earlier is February;
+            // (2 - 1) / 3 + 1 gives 1. For January, three months earlier is October: 9 / 3 + 1 = 4.
+            return (int)(((fromDate.AddMonths(-3).Month - 1) / 3) + 1);
         }
 
         /// <summary>

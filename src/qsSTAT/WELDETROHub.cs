@@ -97,6 +97,12 @@ namespace qsSTAT
             return base.OnDisconnectedAsync(exception);
         }
 
+        /// <summary>Turns the browser's date/time filter (JSON, or a plain date) into filter handles.</summary>
+        public string fillDateTimeFilterToHandle(string jsonDateTimeFilter)
+        {
+            return new DateTimeFilter(this).fillDateTimeFilterToHandle(getConnection(), jsonDateTimeFilter);
+        }
+
         public void writeError(string method, string text, WELDETROConnection Connection)
         {
             getWELDETROLog().writeInfo(Connection, 0, method, "ERROR: " + text);
@@ -105,6 +111,11 @@ namespace qsSTAT
         public void client_errorWithoutConnection(string method, string text, string detail)
         {
             hubContext.Clients.Client(callerId).SendAsync("errorWithoutConnection", method, text, detail);
+        }
+
+        public void client_sendInfoMessage(WELDETROConnection Connection, string source, string action, string text, string json)
+        {
+            hubContext.Clients.Client(Connection.ConnectionId).SendAsync("sendInfoMessage", source, action, text, json);
         }
     }
 }

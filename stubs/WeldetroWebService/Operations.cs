@@ -19,8 +19,10 @@ namespace WeldetroWebService
         public const int RC_NoValidHandle = 8;
 
         private readonly Store store;
-        private readonly ConcurrentDictionary<int, Session> sessions = new ConcurrentDictionary<int, Session>();
+        public readonly ConcurrentDictionary<int, Session> sessions = new ConcurrentDictionary<int, Session>();
         private int lastHandle;
+        /// <summary>The last handle given to a filter, query or statement of any session.</summary>
+        private int lastObjectHandle;
 
         public Operations(Store store)
         {
@@ -28,7 +30,7 @@ namespace WeldetroWebService
         }
 
         /// <summary>One connected user; its handle is the key in the session list.</summary>
-        public class Session
+        public partial class Session
         {
             public int UserId;
             public string User;

@@ -13,6 +13,7 @@ using System.Xml;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
 using ServiceReference;
 
 namespace WeldetroWebService
@@ -36,6 +37,7 @@ namespace WeldetroWebService
             if (builder.Configuration["Urls"] == null) builder.WebHost.UseUrls("http://127.0.0.1:5081");
             Store store = new Store(builder.Configuration["Database"] ?? Path.Combine(Path.GetTempPath(), "weldetro-standin.db"));
             Operations operations = new Operations(store);
+            builder.Services.AddSingleton(operations);
             WebApplication app = builder.Build();
             app.MapPost("/soap/IWeldetro_Web_Service", context => Answer(context, operations));
             return app;

@@ -25,10 +25,18 @@ namespace WeldetroWebService
 
         public List<object[]> Rows(string sql, params object[] values)
         {
+            return Rows(sql, out _, values);
+        }
+
+        /// <summary>The rows of a query, and the names of its columns.</summary>
+        public List<object[]> Rows(string sql, out string[] columns, params object[] values)
+        {
             lock (connection)
             {
                 using SqliteCommand command = Command(sql, values);
                 using SqliteDataReader reader = command.ExecuteReader();
+                columns = new string[reader.FieldCount];
+                for (int i = 0; i < columns.Length; i++) columns[i] = reader.GetName(i);
                 List<object[]> rows = new List<object[]>();
                 while (reader.Read())
                 {

@@ -6,3 +6,9 @@ INSERT INTO TEXTE VALUES (1, 23417, 11, 0, 49, 'Anmeldefehler, bitte erneut vers
 INSERT INTO TEXTE VALUES (1, 23417, 11, 0, 44, 'Login error, please try again.');
 INSERT INTO TEXTE VALUES (1, 23417, 21, 0, 49, 'Anmeldefehler. Bitte Passwort prüfen.');
 INSERT INTO TEXTE VALUES (1, 23417, 21, 0, 44, 'Login error. Please check your password.');
+INSERT INTO TEXTE VALUES (1, 1003, 20, 0, 49, 'Kein gültiges Datum');
+INSERT INTO TEXTE VALUES (1, 1003, 20, 0, 44, 'No valid date');
+-- Shifts.
+INSERT INTO SCHICHT VALUES (1, 'Frueh', '06:00', '14:00');
+INSERT INTO SCHICHT VALUES (2, 'Spaet', '14:00', '22:00');
+INSERT INTO SCHICHT VALUES (3, 'Nacht', '22:00', '06:00');

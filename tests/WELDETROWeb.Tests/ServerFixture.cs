@@ -15,6 +15,7 @@ public class ServerFixture : IAsyncLifetime
 {
     private readonly string folder = Directory.CreateTempSubdirectory("weldetro-tests").FullName;
     private IHost standIn;
+    public WeldetroWebService.Operations Service => standIn.Services.GetRequiredService<WeldetroWebService.Operations>();
     private IHost program;
     public string HubAddress;
 
@@ -77,10 +78,10 @@ public class Browser : IAsyncDisposable
         return this;
     }
 
-    /// <summary>The arguments of the next message of that name, waiting up to 30 seconds.</summary>
-    public async Task<object[]> Next(string name)
+    /// <summary>The arguments of the next message of that name, waiting up to the given seconds.</summary>
+    public async Task<object[]> Next(string name, int seconds = 30)
     {
-        for (int i = 0; i < 300; i++)
+        for (int i = 0; i < seconds * 10; i++)
         {
             lock (received)
             {
