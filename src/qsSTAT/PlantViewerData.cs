@@ -58,7 +58,7 @@ namespace qsSTAT
                             // The current shift window comes straight from the node's stored
                             // actual shift start and end strings, which are passed through
                             // unchanged.
-                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
+                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
                             // A null deserialization result skips this update, and the affected
                             // entries keep the values from the reset.
                             PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
@@ -75,7 +75,7 @@ namespace qsSTAT
                             {
                                 // The history query uses the history compacting setting, not the
                                 // one used for the actual query.
-                                string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, machine.reportingValues.lastShiftStart, machine.reportingValues.lastShiftEnd);
+                                string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, machine.reportingValues.lastShiftStart, machine.reportingValues.lastShiftEnd);
                                 PlvNodeResults nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                                 if (nodeHist != null)
                                 {
@@ -90,7 +90,7 @@ namespace qsSTAT
                                 // Here the last shift is read with the actual compacting setting,
                                 // unlike the actIsAct branch above, which uses the history
                                 // compacting setting for the same window.
-                                string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.lastShiftStart, machine.reportingValues.lastShiftEnd);
+                                string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.lastShiftStart, machine.reportingValues.lastShiftEnd);
                                 PlvNodeResults nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                                 if (nodeHist != null)
                                 {
@@ -117,7 +117,7 @@ namespace qsSTAT
 
                         // The process index queries always pass this fixed compacting string
                         // instead of the node's compacting settings.
-                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -133,7 +133,7 @@ namespace qsSTAT
                         fromStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", from);
                         untilStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", until);
 
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -165,7 +165,7 @@ namespace qsSTAT
                     if (hub.getPlantViewer().actIsAct)
                     {
 
-                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
+                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
                         PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -186,7 +186,7 @@ namespace qsSTAT
                         // add is true here, so yesterday's values are added on top of the current
                         // shift values written just above. For this to work, the shift call must
                         // run first with add false.
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -204,7 +204,7 @@ namespace qsSTAT
                             min = now.AddDays(-1);
                             dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, dates[0], dates[1]);
+                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, dates[0], dates[1]);
                             PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                             if (nodeAct != null)
                             {
@@ -225,7 +225,7 @@ namespace qsSTAT
                         min = now.AddDays(-2);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         PlvNodeResults nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
@@ -237,7 +237,7 @@ namespace qsSTAT
                         min = now.AddDays(-3);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
@@ -259,7 +259,7 @@ namespace qsSTAT
                         string fromStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", from);
                         string untilStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", until);
 
-                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -272,7 +272,7 @@ namespace qsSTAT
                         fromStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", from);
                         untilStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", until);
 
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -294,7 +294,7 @@ namespace qsSTAT
                     // adds build on.
                     if (hub.getPlantViewer().actIsAct)
                     {
-                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
+                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, machine.reportingValues.actualShiftStart, machine.reportingValues.actualShiftEnd);
                         PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -311,7 +311,7 @@ namespace qsSTAT
 
                         // D-1 is added with the history compacting setting, while the shift query
                         // above uses the actual compacting setting.
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -325,7 +325,7 @@ namespace qsSTAT
                         min = now.AddDays(-2);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -345,7 +345,7 @@ namespace qsSTAT
 
                             // Only the first actual window here uses the actual compacting
                             // setting. The D-2 window below uses the history one.
-                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataCompacting, dates[0], dates[1]);
+                            string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataCompacting, dates[0], dates[1]);
                             PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                             if (nodeAct != null)
                             {
@@ -357,7 +357,7 @@ namespace qsSTAT
                             min = now.AddDays(-2);
                             dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                            resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                            resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                             nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                             if (nodeAct != null)
                             {
@@ -377,7 +377,7 @@ namespace qsSTAT
                         min = now.AddDays(-3);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        string resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         PlvNodeResults nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
@@ -389,7 +389,7 @@ namespace qsSTAT
                         min = now.AddDays(-4);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
@@ -404,7 +404,7 @@ namespace qsSTAT
                         min = now.AddDays(-5);
                         dates[1] = string.Format("{0:yyyy-MM-dd 23:59:59}", min);
 
-                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
+                        resultStrHist = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, machine.reportingValues.dataHistCompacting, dates[0], dates[1]);
                         nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
@@ -421,7 +421,7 @@ namespace qsSTAT
                         string fromStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", from);
                         string untilStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", until);
 
-                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        string resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         PlvNodeResults nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {
@@ -434,7 +434,7 @@ namespace qsSTAT
                         fromStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", from);
                         untilStr = String.Format("{0:yyyy-MM-ddTHH:mm:ss}", until);
 
-                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, (int)machine.reportingValues.actualStrategy, machine.nodeId, "K4(3);", fromStr, untilStr);
+                        resultStrAct = hub.getPlantViewerDb().getJsonPlvValues(Connection, nodeCommand, Convert.ToInt32(machine.reportingValues.actualStrategy), machine.nodeId, "K4(3);", fromStr, untilStr);
                         nodeAct = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrAct);
                         if (nodeAct != null)
                         {

@@ -22,8 +22,9 @@ namespace qsSTAT
             IHost host = Host.CreateDefaultBuilder(args)
                 .ConfigureWebHostDefaults(webBuilder => webBuilder.UseStartup<Startup>())
                 .Build();
+            WELDETROHub.readSettings(Startup.Configuration, host.Services.GetRequiredService<IWebHostEnvironment>().ContentRootPath);
             // Startup serves this folder at /temp; it must exist before the pipeline is built.
-            Directory.CreateDirectory(Path.Combine(host.Services.GetRequiredService<IWebHostEnvironment>().ContentRootPath, "temp"));
+            Directory.CreateDirectory(WELDETROHub.tempPath);
             WELDETROHub.hubContext = host.Services.GetRequiredService<IHubContext<WELDETROHub>>();
             return host;
         }

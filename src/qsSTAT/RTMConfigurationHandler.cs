@@ -379,7 +379,7 @@ namespace qsSTAT
                     if (!isDataSelected(option))
                     {
                         hub.client_startRTMWizard(Connection, false);
-                        hub.client_sendInfoMessage(Connection, "", "", StaticText.INFO_RTMNoMachineAndDataConfigured);
+                        hub.client_sendInfoMessage(Connection, "", "", hub.getStaticText().getText(Connection, StaticText.INFO_RTMNoMachineAndDataConfigured), "");
                     }
                     else
                     {
@@ -411,7 +411,7 @@ namespace qsSTAT
             {
                 // Any failure, including one from starting monitoring, is reported to the client
                 // as a file-not-saved error with message and stack trace.
-                hub.client_errorRecieved(Connection, MethodBase.GetCurrentMethod().Name, hub.getStaticText().getText(Connection, StaticText.ERROR_FileNotSaved) + ": RTM ( " + error.Message + " - " + error.StackTrace + " )");
+                hub.client_errorRecieved(Connection, MethodBase.GetCurrentMethod().Name, hub.getStaticText().getText(Connection, StaticText.ERROR_FileNotSaved) + ": RTM ( " + error.Message + " - " + error.StackTrace + " )", "");
             }
         }
 

@@ -547,7 +547,7 @@ namespace qsSTAT
                             // The built-in default is used only when the requested name equals the
                             // default name. In every case file.name is replaced by the default
                             // name afterwards.
-                            if (file.name == hub.getRTMConfigurationHandler().getDefaultTemplateName(Connection))
+                            if (file.name == hub.getRTMConfigurationHandler().getDefaultTemplateName(Connection, false))
                             {
                                 file.data = RTMDefaultTemplate.defaultTemplate;
                                 hub.getRTMConfigurationHandler().checkForDefaultTemplatesInDB(Connection, false);
@@ -557,7 +557,7 @@ namespace qsSTAT
                             {
                                 file.data = hub.getRTMConfigurationHandler().getDefaultTemplate(Connection);
                             }
-                            file.name = hub.getRTMConfigurationHandler().getDefaultTemplateName(Connection);
+                            file.name = hub.getRTMConfigurationHandler().getDefaultTemplateName(Connection, false);
                             json = JsonConvert.DeserializeObject<QOPTemplate>(file.data, WELDETROHub.jsonNullSettings);
                         }
                         catch (Exception e)

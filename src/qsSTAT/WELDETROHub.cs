@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.SignalR;
+using Microsoft.Extensions.Configuration;
 using Newtonsoft.Json;
 using ServiceReference;
 
@@ -13,26 +15,103 @@ namespace qsSTAT
     /// <summary>
     /// The browser's hub at /hub. SignalR makes a hub object per call, so the sessions live in a
     /// static map by connection id, and the client_* methods send through the static hub context,
-    /// which background tasks can still reach after the call has ended.
+    /// which background tasks can still reach after the call has ended. The public methods are the
+    /// browser's; the internal ones serve the components.
     /// </summary>
     public class WELDETROHub : Hub
     {
         public static IHubContext<WELDETROHub> hubContext;
         public static ConcurrentDictionary<string, WELDETROConnection> connections = new ConcurrentDictionary<string, WELDETROConnection>();
         public static List<TexteUtils> Cachetexte = new List<TexteUtils>();
+        public static JsonSerializerSettings jsonNullSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
+
+        // Settings, read from appsettings.json at start (readSettings).
+        /// <summary>One launcher configuration (LauncherConfig as JSON) per product number.</summary>
+        public static List<KeyValue> appConfig = new List<KeyValue>();
+        public static string blackListFile;
+        public static string rtmGraphicPath;
+        public static string minVersionNr;
+        public static string[] quickFilterPartFieldsNotShown;
+        public static string[] quickFilterValueFieldsNotShown;
+        public static int[] taskWaitAfterError;
+        public static int RTMHistoricCharsHours;
+        public static string valueCountLimitForRTM;
+        public static bool defaultValueCountPeriod24hForRTM;
+        /// <summary>The folder served at /temp, ending with a separator.</summary>
+        public static string tempPath;
 
         /// <summary>The connection id of the browser whose call made this hub object.</summary>
         private string callerId;
         private StaticText staticText;
         private WELDETROLog weldetroLog;
+        private Filter filter;
+        private Utils utils;
+        private RTM rtm;
+        private RTMConfigurationHandler rtmConfigurationHandler;
+        private RTMDataLoader rtmDataLoader;
+        private ShortLinkUtils shortLinkUtils;
+        private ReportingFileTree reportingFileTree;
+        private Reporting reporting;
+        private QOP qop;
+        private PlantViewer plantViewer;
+        private PlantViewerDb plantViewerDb;
+        private ConfigDBConnection configDBConnection;
+        private PartLoading partLoading;
+        private ProgressBar progressBar;
+        private RTMCavity rtmCavity;
+        private RTMLayout rtmLayout;
+        private GraphicUtils graphicUtils;
+        private PartStructure partStructure;
+        private ApplicationStart applicationStart;
+        private ConfigurationSettings configurationSettings;
+        private PlantViewerGraphic plantViewerGraphic;
+        private RibbonUtils ribbonUtils;
 
-        public StaticText getStaticText() { return staticText ??= new StaticText(this); }
-        public WELDETROLog getWELDETROLog() { return weldetroLog ??= new WELDETROLog(); }
+        public static void readSettings(IConfiguration configuration, string contentRootPath)
+        {
+            appConfig = configuration.GetSection("appConfig").GetChildren()
+                .Select(product => new KeyValue { key = int.Parse(product.Key), value = JsonConvert.SerializeObject(product.Get<Dictionary<string, object>>()) }).ToList();
+            blackListFile = configuration["blackListFile"];
+            rtmGraphicPath = AppContext.BaseDirectory + configuration["rtmGraphicPath"];
+            minVersionNr = configuration["minVersionNr"];
+            quickFilterPartFieldsNotShown = configuration.GetSection("quickFilterPartFieldsNotShown").Get<string[]>() ?? new string[0];
+            quickFilterValueFieldsNotShown = configuration.GetSection("quickFilterValueFieldsNotShown").Get<string[]>() ?? new string[0];
+            taskWaitAfterError = configuration.GetSection("taskWaitAfterError").Get<int[]>();
+            RTMHistoricCharsHours = configuration.GetValue<int>("RTMHistoricCharsHours");
+            valueCountLimitForRTM = configuration["valueCountLimitForRTM"];
+            defaultValueCountPeriod24hForRTM = configuration.GetValue<bool>("defaultValueCountPeriod24hForRTM");
+            tempPath = Path.Combine(contentRootPath, "temp") + Path.DirectorySeparatorChar;
+        }
+
+        internal StaticText getStaticText() { return staticText ??= new StaticText(this); }
+        internal WELDETROLog getWELDETROLog() { return weldetroLog ??= new WELDETROLog(); }
+        internal Filter getFilter() { return filter ??= new Filter(this); }
+        internal Utils getUtils() { return utils ??= new Utils(this); }
+        internal RTM getRTM() { return rtm ??= new RTM(this); }
+        internal RTMConfigurationHandler getRTMConfigurationHandler() { return rtmConfigurationHandler ??= new RTMConfigurationHandler(this); }
+        internal RTMDataLoader getRTMDataLoader() { return rtmDataLoader ??= new RTMDataLoader(this); }
+        internal ShortLinkUtils getShortLinkUtils() { return shortLinkUtils ??= new ShortLinkUtils(this); }
+        internal ReportingFileTree getReportingFileTree() { return reportingFileTree ??= new ReportingFileTree(this); }
+        internal Reporting getReporting() { return reporting ??= new Reporting(this); }
+        internal QOP getQOP() { return qop ??= new QOP(this); }
+        internal PlantViewer getPlantViewer() { return plantViewer ??= new PlantViewer(this); }
+        internal PlantViewerDb getPlantViewerDb() { return plantViewerDb ??= new PlantViewerDb(this); }
+        internal ConfigDBConnection getConfigDBConnection() { return configDBConnection ??= new ConfigDBConnection(this); }
+        internal PartLoading getPartLoading() { return partLoading ??= new PartLoading(this); }
+        internal ProgressBar getProgressBar() { return progressBar ??= new ProgressBar(this); }
+        internal RTMCavity getRTMCavity() { return rtmCavity ??= new RTMCavity(this); }
+        internal RTMLayout getRTMLayout() { return rtmLayout ??= new RTMLayout(this); }
+        internal GraphicUtils getGraphicUtils() { return graphicUtils ??= new GraphicUtils(this); }
+        internal PartStructure getPartStructure() { return partStructure ??= new PartStructure(this); }
+        internal ApplicationStart getApplicationStart() { return applicationStart ??= new ApplicationStart(this); }
+        internal ConfigurationSettings getConfigurationSettings() { return configurationSettings ??= new ConfigurationSettings(this); }
+        internal PlantViewerGraphic getPlantViewerGraphic() { return plantViewerGraphic ??= new PlantViewerGraphic(this); }
+        internal RibbonUtils getRibbonUtils() { return ribbonUtils ??= new RibbonUtils(this); }
 
         /// <summary>The session of the calling browser; null before its login.</summary>
         private WELDETROConnection getConnection()
         {
-            callerId = Context.ConnectionId;
+            callerId ??= Context.ConnectionId;
             connections.TryGetValue(callerId, out WELDETROConnection Connection);
             return Connection;
         }
@@ -53,13 +132,11 @@ namespace qsSTAT
                 langKey = int.TryParse(startParameter.language, out int langKey) ? langKey
                     : StaticText.existingLanguages.FirstOrDefault(l => l.Value == startParameter.language?.ToUpper()).Key
             };
+            Connection.ModuleKey = Connection.QConfig.modulNr;
             int rc;
-            int handle = 0;
             try
             {
-                Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
-                rc = Connection.ws.WebConnect(Connection.QConfig.modulNr, Connection.langKey, Connection.User, Connection.Passwort,
-                    Context.GetHttpContext()?.Connection.RemoteIpAddress?.ToString() ?? "", out handle);
+                rc = webConnect(Connection);
             }
             catch (Exception e)
             {
@@ -72,18 +149,40 @@ namespace qsSTAT
                 client_errorWithoutConnection(System.Reflection.MethodBase.GetCurrentMethod().Name, getStaticText().getStaticText(StaticText.ERROR_LoginPwdWrong), "rc: " + rc);
                 return false;
             }
-            Connection.Handle = handle;
-            Connection.ws.GetGlobalInfo(handle, 0, 0, 300, out Connection.userId);
+            Connection.ws.GetGlobalInfo(Connection.Handle, 0, 0, 300, out Connection.userId);
             connections[callerId] = Connection;
-            getWELDETROLog().writeInfo(Connection, 1, "login", "connected, handle " + handle);
+            getWELDETROLog().writeInfo(Connection, 1, "login", "connected, handle " + Connection.Handle);
+            startApplication(Connection, null);
             return true;
         }
 
-        /// <summary>Ends the server session of a browser that went away.</summary>
+        /// <summary>Starts the product the browser logged in to, with the launch configuration where one is given.</summary>
+        private void startApplication(WELDETROConnection Connection, LauncherConfig launcherConfig)
+        {
+            switch (Connection.QConfig.productNo)
+            {
+                // product starts
+            }
+        }
+
+        /// <summary>A new service client on the configured address and a new server session for the connection's user.</summary>
+        private int webConnect(WELDETROConnection Connection)
+        {
+            Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
+            int rc = Connection.ws.WebConnect(Connection.ModuleKey, Connection.langKey, Connection.User, Connection.Passwort,
+                Context?.GetHttpContext()?.Connection.RemoteIpAddress?.ToString() ?? "", out int handle);
+            Connection.Handle = handle;
+            return rc;
+        }
+
+        /// <summary>Ends the server session of a browser that went away, and its background tasks.</summary>
         public override Task OnDisconnectedAsync(Exception exception)
         {
             if (connections.TryRemove(Context.ConnectionId, out WELDETROConnection Connection))
             {
+                Connection.disconnectTask = true;
+                Connection.rtmCancelSource.Cancel();
+                Connection.qopCancelSource.Cancel();
                 try
                 {
                     Connection.ws.WebDisconnect(Connection.Handle);
@@ -97,25 +196,309 @@ namespace qsSTAT
             return base.OnDisconnectedAsync(exception);
         }
 
+        // Browser methods of the jobs
+        // - date/time filter
+
         /// <summary>Turns the browser's date/time filter (JSON, or a plain date) into filter handles.</summary>
         public string fillDateTimeFilterToHandle(string jsonDateTimeFilter)
         {
             return new DateTimeFilter(this).fillDateTimeFilterToHandle(getConnection(), jsonDateTimeFilter);
         }
 
-        public void writeError(string method, string text, WELDETROConnection Connection)
+        // - graphic configuration
+
+        // - plant viewer
+
+        // - quick filters
+
+        // - loading data and DFQ files
+
+        // - input masks, catalogs and ribbons
+
+        /// <summary>The whole ribbon of the session's module.</summary>
+        public string readAllRibbons()
+        {
+            return getRibbonUtils().readAllRibbons(getConnection());
+        }
+
+        // Operations for the components
+
+        /// <summary>The ribbon buttons that apply to the loaded data when no graphic is chosen.</summary>
+        internal void readVisibleRibbons(WELDETROConnection Connection)
+        {
+            client_setRibbonPartCharChange(Connection, getRibbonUtils().readVisibleRibbons(Connection, 0, 0, 0, 0, 0, ""));
+        }
+
+        /// <summary>Switches the service session to another module and sends that module's ribbon.</summary>
+        internal void changeModuleIntern(WELDETROConnection Connection, int module)
+        {
+            if (Connection.ws.SetModule(Connection.Handle, module) == 0)
+            {
+                Connection.ModuleKey = module;
+                readAllRibbons();
+            }
+        }
+
+        /// <summary>Switches the calling browser's session to another language and translates the cached texts.</summary>
+        internal void setLanguage(int language)
+        {
+            WELDETROConnection Connection = getConnection();
+            if (Connection.ws.SetLanguage(Connection.Handle, language) == 0)
+            {
+                getStaticText().translate(Connection);
+            }
+        }
+
+        /// <summary>Evaluates every loaded characteristic again and sends the new part/characteristic list.</summary>
+        internal void evaluateAndReloadGrAndPCL(WELDETROConnection Connection, bool reload, bool changePermission)
+        {
+            Connection.changePermission = changePermission;
+            Connection.ws.EvaluateAllChars(Connection.Handle);
+            getPartLoading().loadNewPcL(Connection, reload);
+        }
+
+        /// <summary>Runs a function of the statistics application on the server.</summary>
+        internal void ws_doAction(WELDETROConnection Connection, int group, int key, int subKey, int addInfo)
+        {
+            int rc = Connection.ws.DoAction(Connection.Handle, group, key, subKey, addInfo, out string keyInfo);
+            if (rc != 0)
+            {
+                client_errorRecieved(Connection, "ws_doAction", getStaticText().getText(Connection, StaticText.ERROR_DoAction) + group + " " + key + " " + subKey, "rc: " + rc);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the server session of a long-running task alive: a session the service no longer
+        /// knows is opened again for the same user.
+        /// </summary>
+        internal void ReNewSession(WELDETROConnection Connection)
+        {
+            if (Connection.ws.GetGlobalInfo(Connection.Handle, 0, 0, 300, out _) == WELDETROLog.RC_NoValidHandle)
+            {
+                webConnect(Connection);
+            }
+        }
+
+        /// <summary>A new service client and server session for the calling browser, after the old one timed out.</summary>
+        internal void renewWebConnect()
+        {
+            WELDETROConnection Connection = getConnection();
+            Connection.ws.Abort();
+            webConnect(Connection);
+        }
+
+        /// <summary>The folder for the connection's uploaded files (the served temp folder), ending with a separator.</summary>
+        internal string checkDir(WELDETROConnection Connection)
+        {
+            Directory.CreateDirectory(tempPath);
+            return tempPath;
+        }
+
+        internal void writeError(string method, string text, WELDETROConnection Connection)
         {
             getWELDETROLog().writeInfo(Connection, 0, method, "ERROR: " + text);
         }
 
-        public void client_errorWithoutConnection(string method, string text, string detail)
+        // Messages to the browser: client_xxx sends the browser method xxx.
+
+        private IClientProxy client(WELDETROConnection Connection)
+        {
+            return hubContext.Clients.Client(Connection?.ConnectionId ?? callerId);
+        }
+
+        internal void client_errorWithoutConnection(string method, string text, string detail)
         {
             hubContext.Clients.Client(callerId).SendAsync("errorWithoutConnection", method, text, detail);
         }
 
-        public void client_sendInfoMessage(WELDETROConnection Connection, string source, string action, string text, string json)
+        internal void client_sendInfoMessage(WELDETROConnection Connection, string source, string action, string text, string json)
         {
-            hubContext.Clients.Client(Connection.ConnectionId).SendAsync("sendInfoMessage", source, action, text, json);
+            client(Connection).SendAsync("sendInfoMessage", source, action, text, json);
+        }
+
+        internal void client_errorRecieved(WELDETROConnection Connection, string method, string text, string detail)
+        {
+            client(Connection).SendAsync("errorRecieved", method, text, detail);
+        }
+
+        internal void client_callClientFunction(WELDETROConnection Connection, string function, string parameter)
+        {
+            client(Connection).SendAsync("callClientFunction", function, parameter);
+        }
+
+        internal void client_clearDisplay(WELDETROConnection Connection)
+        {
+            client(Connection).SendAsync("clearDisplay");
+        }
+
+        internal void client_existsTreeFileName(WELDETROConnection Connection, ITreeFile file, bool exists)
+        {
+            client(Connection).SendAsync("existsTreeFileName", file, exists);
+        }
+
+        internal void client_getGraphic(WELDETROConnection Connection, string grID, string graphic, string info, int[] size, int graphicNr, int graphicSubNr)
+        {
+            client(Connection).SendAsync("getGraphic", grID, graphic, info, size, graphicNr, graphicSubNr);
+        }
+
+        internal void client_getTreeFile(WELDETROConnection Connection, ITreeFile file)
+        {
+            client(Connection).SendAsync("getTreeFile", file);
+        }
+
+        internal void client_getTreeFileChunk(WELDETROConnection Connection, ITreeFile file, int chunkNr, int chunkCount)
+        {
+            client(Connection).SendAsync("getTreeFileChunk", file, chunkNr, chunkCount);
+        }
+
+        internal void client_goToPLVLevel(WELDETROConnection Connection, bool down, string type, NodeElement[] nodes)
+        {
+            client(Connection).SendAsync("goToPLVLevel", down, type, nodes);
+        }
+
+        internal void client_newGrafic(WELDETROConnection Connection, string key, string subKey)
+        {
+            client(Connection).SendAsync("newGrafic", key, subKey);
+        }
+
+        internal void client_openQOPExplorer(WELDETROConnection Connection)
+        {
+            client(Connection).SendAsync("openQOPExplorer");
+        }
+
+        internal void client_RTMTaskError(WELDETROConnection Connection, bool noValidHandle, string partXMLlist, string machineId)
+        {
+            client(Connection).SendAsync("RTMTaskError", noValidHandle, partXMLlist, machineId);
+        }
+
+        internal void client_savedQuickFilter(WELDETROConnection Connection, IShortLinksApplicationFilterQuickFilter[] quickFilters)
+        {
+            client(Connection).SendAsync("savedQuickFilter", quickFilters);
+        }
+
+        internal void client_savePartCharAsShortlink(WELDETROConnection Connection, string shortLink)
+        {
+            client(Connection).SendAsync("savePartCharAsShortlink", shortLink);
+        }
+
+        internal void client_sendCharSketchCoordinates(WELDETROConnection Connection, string coordinates, string drawing)
+        {
+            client(Connection).SendAsync("sendCharSketchCoordinates", coordinates, drawing);
+        }
+
+        internal void client_sendGraphicAmount(WELDETROConnection Connection, int amount, bool partGraphic)
+        {
+            client(Connection).SendAsync("sendGraphicAmount", amount, partGraphic);
+        }
+
+        internal void client_sendRTMGraphic(WELDETROConnection Connection, int graphicKey, int graphicSubKey, int partNr, int charNr, string graphic, double value, int position)
+        {
+            client(Connection).SendAsync("sendRTMGraphic", graphicKey, graphicSubKey, partNr, charNr, graphic, value, position);
+        }
+
+        internal void client_sendTemplate(WELDETROConnection Connection, string template)
+        {
+            client(Connection).SendAsync("sendTemplate", template);
+        }
+
+        internal void client_sendTemplatePageId(WELDETROConnection Connection, string pageId)
+        {
+            client(Connection).SendAsync("sendTemplatePageId", pageId);
+        }
+
+        internal void client_setApplicationConfig(WELDETROConnection Connection, string applicationConfig)
+        {
+            client(Connection).SendAsync("setApplicationConfig", applicationConfig);
+        }
+
+        internal void client_setCatalogForKfield(WELDETROConnection Connection, int kfield, string[][] catalog, string dropdownId)
+        {
+            client(Connection).SendAsync("setCatalogForKfield", kfield, catalog, dropdownId);
+        }
+
+        internal void client_setCavityCatalog(WELDETROConnection Connection, string cavityCatalog)
+        {
+            client(Connection).SendAsync("setCavityCatalog", cavityCatalog);
+        }
+
+        internal void client_setFileList(WELDETROConnection Connection, string fileList, int fileType)
+        {
+            client(Connection).SendAsync("setFileList", fileList, fileType);
+        }
+
+        internal void client_setGraphicConfig(WELDETROConnection Connection, Aufteilung_ini_rec config, int grKey, int grSubkey)
+        {
+            client(Connection).SendAsync("setGraphicConfig", config, grKey, grSubkey);
+        }
+
+        internal void client_setPLVDetailInformation(WELDETROConnection Connection, string information, string type)
+        {
+            client(Connection).SendAsync("setPLVDetailInformation", information, type);
+        }
+
+        internal void client_setRibbonPartCharChange(WELDETROConnection Connection, string ribbons)
+        {
+            client(Connection).SendAsync("setRibbonPartCharChange", ribbons);
+        }
+
+        internal void client_setRTMConfiguration(WELDETROConnection Connection, string configuration)
+        {
+            client(Connection).SendAsync("setRTMConfiguration", configuration);
+        }
+
+        internal void client_setRTMGraphics(WELDETROConnection Connection, string graphics)
+        {
+            client(Connection).SendAsync("setRTMGraphics", graphics);
+        }
+
+        internal void client_setRTMPartInfos(WELDETROConnection Connection, string[] partInfos, List<string[]> charInfos, double lastMeasurement, bool newPart)
+        {
+            client(Connection).SendAsync("setRTMPartInfos", partInfos, charInfos, lastMeasurement, newPart);
+        }
+
+        internal void client_setShortLinkInfo(string shortLinks)
+        {
+            hubContext.Clients.Client(callerId).SendAsync("setShortLinkInfo", shortLinks);
+        }
+
+        internal void client_shortLinkNameExists(WELDETROConnection Connection, bool exists)
+        {
+            client(Connection).SendAsync("shortLinkNameExists", exists);
+        }
+
+        internal void client_startLineSelectionFromShortLink(WELDETROConnection Connection, LineSelectionConfig lineSelection)
+        {
+            client(Connection).SendAsync("startLineSelectionFromShortLink", lineSelection);
+        }
+
+        internal void client_startRTMWizard(WELDETROConnection Connection, bool withConfiguration)
+        {
+            client(Connection).SendAsync("startRTMWizard", withConfiguration);
+        }
+
+        internal void client_startShortLink(WELDETROConnection Connection, int productNumber, string link, IShortLinks shortLink)
+        {
+            client(Connection).SendAsync("startShortLink", productNumber, link, shortLink);
+        }
+
+        internal void client_writeMaskError(WELDETROConnection Connection, string grID, string text, string detail)
+        {
+            client(Connection).SendAsync("writeMaskError", grID, text, detail);
+        }
+
+        internal void tcWriteConfig(string config)
+        {
+            hubContext.Clients.Client(callerId).SendAsync("tcWriteConfig", config);
+        }
+
+        internal void tcWriteError(string error)
+        {
+            hubContext.Clients.Client(callerId).SendAsync("tcWriteError", error);
+        }
+
+        internal void tcWriteGUID(string guid)
+        {
+            hubContext.Clients.Client(callerId).SendAsync("tcWriteGUID", guid);
         }
     }
 }

@@ -12,3 +12,17 @@ INSERT INTO TEXTE VALUES (1, 1003, 20, 0, 44, 'No valid date');
 INSERT INTO SCHICHT VALUES (1, 'Frueh', '06:00', '14:00');
 INSERT INTO SCHICHT VALUES (2, 'Spaet', '14:00', '22:00');
 INSERT INTO SCHICHT VALUES (3, 'Nacht', '22:00', '06:00');
+
+-- Plant viewer
+
+-- Graphics
+
+-- Configuration strings, K-fields and users' rights
+
+-- Parts, characteristics and values
+
+-- Ribbons, input masks and catalogs
+
+-- Files of the general tree
+
+-- RTM and QOP
