@@ -207,6 +207,18 @@ namespace qsSTAT
 
         // - graphic configuration
 
+        /// <summary>Writes the grouping settings (Aufteilung_ini_rec JSON) into the graphic's configuration (GraphicOutput JSON) on the service.</summary>
+        public string setGraphicConfig(double Width, double Height, string GraphicConfigAllText, string ConfigJson, int grKey, int grSubkey, int outFormat, bool save)
+        {
+            return new GraphicConfiguration(this).setGraphicConfig(getConnection(), Width, Height, GraphicConfigAllText, ConfigJson, grKey, grSubkey, outFormat, save);
+        }
+
+        /// <summary>Sends the graphic's grouping settings to the browser (client_setGraphicConfig).</summary>
+        public void getGraphicConfig(double Width, double Height, int grKey, int grSubkey, int outFormat)
+        {
+            new GraphicConfiguration(this).getGraphicConfig(getConnection(), Width, Height, grKey, grSubkey, outFormat);
+        }
+
         // - plant viewer
 
         // - quick filters
