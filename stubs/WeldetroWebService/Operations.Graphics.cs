@@ -17,6 +17,8 @@ namespace WeldetroWebService
         {
             /// <summary>The graphics (key, subkey) the session has used, with the configuration written for each; null: the standard one.</summary>
             public Dictionary<(int Key, int SubKey), JToken> Graphics = new Dictionary<(int Key, int SubKey), JToken>();
+            /// <summary>The loaded values of each part and characteristic number.</summary>
+            public Dictionary<(int Part, int Char), List<double>> LoadedValues = new Dictionary<(int Part, int Char), List<double>>();
         }
 
         /// <summary>GetGraphicJson's ToDoFlags: read the graphic's configuration, and write it by the graphic's number.</summary>
@@ -54,6 +56,43 @@ namespace WeldetroWebService
                 ["fields"] = new JObject { ["GraphicConfigCompl"] = new JObject { ["type"] = "TGraphicConfigComplete", ["fields"] = new JObject { ["GraphicConfig"] = config ?? JObject.Parse(StandardConfig) } } }
             };
             return new GetGraphicJsonResponse { Result = RC_OK, OutputJson = output.ToString(Formatting.None), OutputEncrypt = "", ResultAsJson = "" };
+        }
+
+        /// <summary>
+        /// The graphic of the loaded values of part PartNr_x (of characteristic CharNr_x, 0: all),
+        /// from value ValueNr_x on (0: the first), NrOfValues_x of them (0: all): an SVG, and as
+        /// GrafiktransferInfo their count, minimum, maximum, mean and the values as JSON.
+        /// </summary>
+        public GetGraphicAndInfoResponse GetGraphicAndInfo(GetGraphicAndInfoRequest request)
+        {
+            Session s = session(request.Handle);
+            if (s == null) return new GetGraphicAndInfoResponse { Result = RC_NoValidHandle };
+            s.Graphics.TryAdd((request.GraphicNr, request.GraphicSubNr), null);
+            int part = number(request.PartNr_x), chr = number(request.CharNr_x), first = Math.Max(number(request.ValueNr_x), 1), count = number(request.NrOfValues_x);
+            List<double> values = s.LoadedValues.Where(v => v.Key.Part == part && (chr == 0 || v.Key.Char == chr))
+                .SelectMany(v => v.Value).Skip(first - 1).Take(count > 0 ? count : int.MaxValue).ToList();
+            double min = values.Count > 0 ? values.Min() : 0, max = values.Count > 0 ? values.Max() : 0, mean = values.Count > 0 ? values.Average() : 0;
+            string info = JsonConvert.SerializeObject(new { count = values.Count, min, max, mean, values });
+            double step = request.Width / (double)Math.Max(values.Count - 1, 1), scale = max > min ? request.Height / (max - min) : 0;
+            string points = string.Join(" ", values.Select((v, i) => (i * step).ToString("0.#", CultureInfo.InvariantCulture) + "," + (request.Height - (v - min) * scale).ToString("0.#", CultureInfo.InvariantCulture)));
+            XNamespace svg = "http://www.w3.org/2000/svg";
+            string graphic = new XElement(svg + "svg", new XAttribute("width", request.Width), new XAttribute("height", request.Height), new XAttribute("data-info", info),
+                new XElement(svg + "polyline", new XAttribute("points", points), new XAttribute("fill", "none"), new XAttribute("stroke", "black"))).ToString(SaveOptions.DisableFormatting);
+            return new GetGraphicAndInfoResponse { Result = RC_OK, GraphicStr = graphic, GrafiktransferInfo = info };
+        }
+
+        /// <summary>The graphics the session has used, as &lt;Graphics&gt;&lt;Graphic Key=".." SubKey=".."/&gt;…</summary>
+        public GetAllInteractiveGraphicsResponse GetAllInteractiveGraphics(GetAllInteractiveGraphicsRequest request)
+        {
+            Session s = session(request.Handle);
+            if (s == null) return new GetAllInteractiveGraphicsResponse { Result = RC_NoValidHandle };
+            XElement graphics = new XElement("Graphics", s.Graphics.Keys.Select(g => new XElement("Graphic", new XAttribute("Key", g.Key), new XAttribute("SubKey", g.SubKey))));
+            return new GetAllInteractiveGraphicsResponse { Result = RC_OK, GraphicArrayXml = graphics.ToString(SaveOptions.DisableFormatting) };
+        }
+
+        private static int number(string text)
+        {
+            return int.TryParse(text, out int value) ? value : 0;
         }
     }
 }
