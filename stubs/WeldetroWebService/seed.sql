@@ -24,5 +24,20 @@ INSERT INTO SCHICHT VALUES (3, 'Nacht', '22:00', '06:00');
 -- Ribbons, input masks and catalogs
 
 -- Files of the general tree
+-- The folder of PDF reports with 20 earlier shift reports, one a day, of admin (1) and operator (2).
+INSERT INTO GTREE VALUES ('{5D3A1C20-7B4E-4F0A-9C61-000000000001}', '{00000000-0000-0000-0000-000000000000}', 1, 'WebReports', 'WebReports', -1, 1,
+  'public', 'public', 'public', NULL, NULL, '2024-03-01 06:00:00', '2024-03-01 06:00:00');
+WITH RECURSIVE N(I) AS (SELECT 1 UNION ALL SELECT I + 1 FROM N WHERE I < 20)
+INSERT INTO GTREE SELECT printf('{5D3A1C20-7B4E-4F0A-9C61-%012d}', 100 + I), '{5D3A1C20-7B4E-4F0A-9C61-000000000001}', 35, printf('Shift report %02d.pdf', I), NULL, -1,
+  1 + I % 2, 'public', 'private', 'private', NULL, 'JVBERi0xLjQKJSVFT0YK', printf('2024-03-%02d 22:00:00', I), printf('2024-03-%02d 22:00:00', I) FROM N;
+-- Texts of saving and deleting files (INFO_SUCCESFULLY, INFO_SAVED, INFO_Deleted, INFO_NotDeleted with its '# ' for the name), kept when another part brings them.
+INSERT OR IGNORE INTO TEXTE VALUES (3, 825, 1, 0, 49, 'erfolgreich');
+INSERT OR IGNORE INTO TEXTE VALUES (3, 825, 1, 0, 44, 'successfully');
+INSERT OR IGNORE INTO TEXTE VALUES (3, 557, 1, 0, 49, 'gespeichert');
+INSERT OR IGNORE INTO TEXTE VALUES (3, 557, 1, 0, 44, 'saved');
+INSERT OR IGNORE INTO TEXTE VALUES (3, 420, 101, 0, 49, 'gelöscht');
+INSERT OR IGNORE INTO TEXTE VALUES (3, 420, 101, 0, 44, 'deleted');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 49, 'Die Datei# konnte nicht gelöscht werden.');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 44, 'The file# could not be deleted.');
 
 -- RTM and QOP
