@@ -318,10 +318,9 @@ namespace qsSTAT
                     // serialising, so the client gets the same "yyyy-MM-dd HH:mm:ss" form.
                     childNodes = cleanNodeDateString(childNodes);
                     List<TreeStructNode> fileTreeNodeList = childNodes.ToList();
-                    // Sorts newest first by the normalised changeDate, then by nodeType ascending.
-                    // The nodeType sort runs last, so it sets the final order.
-                    fileTreeNodeList.Sort((TreeStructNode a, TreeStructNode b) => DateTime.Parse(b.fields.changeDate).CompareTo(DateTime.Parse(a.fields.changeDate)));
-                    fileTreeNodeList.Sort((TreeStructNode a, TreeStructNode b) => a.fields.nodeType.CompareTo(b.fields.nodeType));
+                    // Sorts by nodeType ascending and, within a type, newest first by the
+                    // normalised changeDate.
+                    fileTreeNodeList = fileTreeNodeList.OrderBy(a => a.fields.nodeType).ThenByDescending(a => DateTime.Parse(a.fields.changeDate)).ToList();
 
                     childNodes = fileTreeNodeList.ToArray();
                     // The LAST filter trims only when there are at least reportMaxCount entries. A
