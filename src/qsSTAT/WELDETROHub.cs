@@ -221,6 +221,26 @@ namespace qsSTAT
             return getRibbonUtils().readAllRibbons(getConnection());
         }
 
+        // - report and template files
+
+        /// <summary>The files of one type in the general tree: all, the user's own or the newest.</summary>
+        public void getFileList(int fileType, TreeFileFilter treeFileFilter)
+        {
+            getReportingFileTree().getFileList(getConnection(), fileType, treeFileFilter);
+        }
+
+        /// <summary>Sends a file of the general tree by id, or by type and name; or deletes it.</summary>
+        public void getTreeFile(ITreeFile file, bool delete)
+        {
+            getReportingFileTree().getTreeFile(getConnection(), file, true, delete);
+        }
+
+        /// <summary>Saves a file in the general tree; without data, answers whether its name exists.</summary>
+        public void setTreeFile(ITreeFile file)
+        {
+            getReportingFileTree().setTreeFile(getConnection(), file);
+        }
+
         // Operations for the components
 
         /// <summary>The ribbon buttons that apply to the loaded data when no graphic is chosen.</summary>
