@@ -18,6 +18,12 @@ INSERT INTO SCHICHT VALUES (3, 'Nacht', '22:00', '06:00');
 -- Graphics
 
 -- Configuration strings, K-fields and users' rights
+-- Kinds (ConfigDBConnection): 6 value database of a user and module, 8 a user's rights.
+INSERT INTO CONFIGSTRINGS VALUES (8, 0, 1, 0, 0, 0, '', '{"group":"Administrators","changePermission":true}');
+INSERT INTO CONFIGSTRINGS VALUES (8, 0, 2, 0, 0, 0, '', '{"group":"Operators","changePermission":false}');
+INSERT INTO CONFIGSTRINGS VALUES (6, 20, 1, 0, 0, 0, '', 'VALUES_LINE2');
+INSERT INTO DATABASES VALUES (1, 'VALUES_LINE1', 'Line 1', 'SQLite', '127.0.0.1', 'line1.db', 'qs');
+INSERT INTO DATABASES VALUES (1, 'VALUES_LINE2', 'Line 2', 'SQLite', '127.0.0.1', 'line2.db', 'qs');
 
 -- Parts, characteristics and values
 
