@@ -20,7 +20,7 @@ namespace qsSTAT
         public void saveQuickFilter(WELDETROConnection Connection, string jsonQuickFilter)
         {
             IShortLinksApplicationFilterQuickFilter insertJsonFilter = JsonConvert.DeserializeObject<IShortLinksApplicationFilterQuickFilter>(jsonQuickFilter);
-            IShortLinksApplicationFilterQuickFilter[] quickFilterFromFile = readQuickFilterFieldsFromFile(Connection, Connection.QConfig.modulNr);
+            IShortLinksApplicationFilterQuickFilter[] quickFilterFromFile = readQuickFilterFieldsFromFile(Connection, Connection.ModuleKey);
 
             // A missing guid means a new filter. It gets a fresh guid, and the module and
             // application are taken from the current connection. An existing guid updates the
@@ -227,7 +227,7 @@ namespace qsSTAT
         public QuickFilterField[] getQuickFilterFields(WELDETROConnection connection)
         {
             List<QuickFilterField> quickFilterFields = new List<QuickFilterField>();
-            IShortLinksApplicationFilterQuickFilter[] filter = readQuickFilterFieldsFromFile(connection, connection.QConfig.modulNr);
+            IShortLinksApplicationFilterQuickFilter[] filter = readQuickFilterFieldsFromFile(connection, connection.ModuleKey);
             IShortLinksApplicationFilterQuickFilter filterField = null;
 
             if (filter != null)

@@ -240,7 +240,7 @@ namespace qsSTAT
                 xmlDoc.MoveToAttribute("TEXT");
                 field_text = xmlDoc.Value;
 
-                values.Add(new string[] { field_number, field_text });
+                if (notShown == null || !notShown.Contains(field_number)) values.Add(new string[] { field_number, field_text });
 
                 while (xmlDoc.ReadToFollowing("Field"))
                 {

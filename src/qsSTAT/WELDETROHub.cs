@@ -211,6 +211,30 @@ namespace qsSTAT
 
         // - quick filters
 
+        /// <summary>Saves the browser's quick filter (JSON); answered with a message and the saved filters.</summary>
+        public void saveQuickFilter(string jsonQuickFilter)
+        {
+            getFilter().saveQuickFilter(getConnection(), jsonQuickFilter);
+        }
+
+        /// <summary>Sends the saved quick filters of a product and module ("" for the session's).</summary>
+        public void getSavedQuickFilter(string productId, string modulKey)
+        {
+            getFilter().getSavedQuickFilter(getConnection(), productId, modulKey);
+        }
+
+        /// <summary>The quick filter's default fields.</summary>
+        public QuickFilterField[] getQuickFilterFields()
+        {
+            return getFilter().getQuickFilterFields(getConnection());
+        }
+
+        /// <summary>[K-field number, text] of the K-fields of a level that may be filtered on.</summary>
+        public List<string[]> getQuickFilterFieldsForLevel(int KLevel)
+        {
+            return getUtils().getQuickFilterFields(getConnection(), KLevel);
+        }
+
         // - loading data and DFQ files
 
         // - input masks, catalogs and ribbons

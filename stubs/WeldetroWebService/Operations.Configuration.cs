@@ -1,5 +1,6 @@
-// Stand-in of the outside WELDETRO Web Service: configuration strings and value databases.
+// Stand-in of the outside WELDETRO Web Service: configuration strings, K-field list and value databases.
 using System.Linq;
+using System.Xml.Linq;
 using Newtonsoft.Json;
 using ServiceReference;
 
@@ -23,6 +24,16 @@ namespace WeldetroWebService
             store.Execute("INSERT OR REPLACE INTO CONFIGSTRINGS VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                 request.Kind, request.ModulKey, request.UserKey, request.GroupKey, request.Key, request.SubKey, request.Ident ?? "", request.ConfigString);
             return new WriteConfigStringResponse { Result = RC_OK, OutputValuesAsJson = "" };
+        }
+
+        /// <summary>The K-fields of a level (0 part, 1 characteristic, 2 value) with their texts in the session's language.</summary>
+        public GetKFieldListResponse GetKFieldList(GetKFieldListRequest request)
+        {
+            Session s = session(request.Handle);
+            if (s == null) return new GetKFieldListResponse { Result = RC_NoValidHandle };
+            XElement list = new XElement("KFieldList", store.Rows("SELECT K.KFIELDNO, T.TXTVALUE FROM KFIELDS K LEFT JOIN TEXTE T ON T.TXTGROUP = 5 AND T.TXTKEY = 10000 + K.KFIELDNO AND T.TXTSUBKEY = 1 AND T.SINPLU = 0 AND T.LANGUAGE = @p1 WHERE K.KLEVEL = @p0 ORDER BY K.KFIELDNO",
+                request.KLevel, s.Language).Select(row => new XElement("Field", new XAttribute("KFieldNo", row[0]), new XAttribute("TEXT", row[1] as string ?? ""))));
+            return new GetKFieldListResponse { Result = RC_OK, List = list.ToString() };
         }
 
         /// <summary>The databases of a kind, as the list of their connection settings.</summary>
