@@ -241,10 +241,7 @@ namespace qsSTAT
                         nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
-                            // For history, the merge result depends on the field. In
-                            // getAllValuesFromNodeJson, only the measurementsWarning and
-                            // measurementsNotGood history values are summed. The other history
-                            // fields take the last window's value.
+                            // add is true here, so D-3 is added to the D-2 history values.
                             getAllValuesFromNodeJson(nodeHist, machine, "HIST", true);
                         }
                     }
@@ -393,9 +390,8 @@ namespace qsSTAT
                         nodeHist = JsonConvert.DeserializeObject<PlvNodeResults>(resultStrHist);
                         if (nodeHist != null)
                         {
-                            // As in the Stunde branch, history sums across days only for the
-                            // fields whose HIST case adds. The other fields take the last window's
-                            // value, here D-5.
+                            // As in the Stunde branch, the later days are added to the history
+                            // values of D-3.
                             getAllValuesFromNodeJson(nodeHist, machine, "HIST", true);
                         }
 
@@ -448,9 +444,8 @@ namespace qsSTAT
         /// <summary>
         /// Copies the numeric result fields of the first data set into the node's result tree. time
         /// selects the target: "ACT" writes actual and "HIST" writes history. Any other string
-        /// writes nothing. If add is false, the value is overwritten. If add is true, ACT always
-        /// adds to the current value, while HIST adds only for measurementsWarning and
-        /// measurementsNotGood. Field codes that are not listed are ignored. Callers must pass
+        /// writes nothing. If add is false, the value is overwritten. If add is true, it is added
+        /// to the current value. Field codes that are not listed are ignored. Callers must pass
         /// results whose fields object is set, because only DataSets is checked for null here.
         /// </summary>
         private void getAllValuesFromNodeJson(PlvNodeResults nodeResuts, NodeElement machine, string time, bool add = false)
@@ -668,12 +663,10 @@ namespace qsSTAT
                             case 10052:
                                 if (machine.nodeResultValues?.measurementsAmountTotal == null)
                                     machine.nodeResultValues.measurementsAmountTotal = new NodeResultsValues();
-                                // Both arms of this condition assign, so with add true the history
-                                // value is replaced, not summed.
                                 if (!add)
                                     machine.nodeResultValues.measurementsAmountTotal.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsAmountTotal.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsAmountTotal.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10054:
                                 if (machine.nodeResultValues?.measurementsAmountReal == null)
@@ -681,7 +674,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurementsAmountReal.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsAmountReal.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsAmountReal.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10056:
                                 if (machine.nodeResultValues?.values?.tolerance?.good == null)
@@ -689,7 +682,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.tolerance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.tolerance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.tolerance.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10058:
                                 if (machine.nodeResultValues?.values?.tolerance?.notGood == null)
@@ -697,7 +690,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.tolerance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.tolerance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.tolerance.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10030:
                                 if (machine.nodeResultValues?.measurementsGood == null)
@@ -705,14 +698,11 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurementsGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10031:
                                 if (machine.nodeResultValues?.measurementsWarning == null)
                                     machine.nodeResultValues.measurementsWarning = new NodeResultsValues();
-                                // One of only two HIST fields that sum when add is true. Together
-                                // with measurementsNotGood, these are the only history values that
-                                // total up across several days in the Stunde and Tag layouts.
                                 if (!add)
                                     machine.nodeResultValues.measurementsWarning.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
@@ -732,7 +722,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurementsAmount.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsAmount.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsAmount.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10006:
                                 if (machine.nodeResultValues?.measurementsAmountGood == null)
@@ -740,7 +730,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurementsAmountGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsAmountGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsAmountGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10008:
                                 if (machine.nodeResultValues?.measurementsAmountNotGood == null)
@@ -748,7 +738,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurementsAmountNotGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurementsAmountNotGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurementsAmountNotGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10036:
                                 if (machine.nodeResultValues?.measurements?.acceptance?.good == null)
@@ -756,7 +746,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.acceptance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.acceptance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.acceptance.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10038:
                                 if (machine.nodeResultValues?.measurements?.acceptance?.notGood == null)
@@ -764,7 +754,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.acceptance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.acceptance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.acceptance.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10041:
                                 if (machine.nodeResultValues?.measurements?.scrap?.good == null)
@@ -772,7 +762,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.scrap.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.scrap.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.scrap.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10043:
                                 if (machine.nodeResultValues?.measurements?.scrap?.notGood == null)
@@ -780,7 +770,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.scrap.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.scrap.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.scrap.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10046:
                                 if (machine.nodeResultValues?.measurements?.plausibility?.good == null)
@@ -788,7 +778,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.plausibility.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.plausibility.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.plausibility.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10048:
                                 if (machine.nodeResultValues?.measurements?.plausibility?.notGood == null)
@@ -796,7 +786,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.measurements.plausibility.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.measurements.plausibility.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.measurements.plausibility.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             //From Here Individuals
                             case 10066:
@@ -805,7 +795,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.acceptance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.acceptance.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.acceptance.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10068:
                                 if (machine.nodeResultValues?.values?.acceptance?.notGood == null)
@@ -813,7 +803,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.acceptance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.acceptance.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.acceptance.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10071:
                                 if (machine.nodeResultValues?.values?.scrap?.good == null)
@@ -821,7 +811,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.scrap.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.scrap.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.scrap.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10073:
                                 if (machine.nodeResultValues?.values?.scrap?.notGood == null)
@@ -829,7 +819,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.scrap.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.scrap.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.scrap.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10076:
                                 if (machine.nodeResultValues?.values?.plausibility?.good == null)
@@ -837,7 +827,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.plausibility.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.plausibility.good.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.plausibility.good.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                             case 10078:
                                 if (machine.nodeResultValues?.values?.plausibility?.notGood == null)
@@ -845,7 +835,7 @@ namespace qsSTAT
                                 if (!add)
                                     machine.nodeResultValues.values.plausibility.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 else
-                                    machine.nodeResultValues.values.plausibility.notGood.history = nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
+                                    machine.nodeResultValues.values.plausibility.notGood.history += nodeResuts.fields.DataSets[0].fields.ResultFields[i].fields.Value;
                                 break;
                         }
 
