@@ -162,6 +162,9 @@ namespace qsSTAT
             switch (Connection.QConfig.productNo)
             {
                 // product starts
+                case (int)GlobalNames.product.PLANTVIEWER:
+                    getPlantViewer().init(Connection, launcherConfig);
+                    break;
             }
         }
 
@@ -208,6 +211,32 @@ namespace qsSTAT
         // - graphic configuration
 
         // - plant viewer
+
+        /// <summary>Shows the level below a node of the plant tree.</summary>
+        public void goToPLVLevelDown(string nodeId)
+        {
+            new PlantViewerLevel(this).goToPLVLevelDown(getConnection(), nodeId);
+        }
+
+        /// <summary>Shows the nodes of the given type above the given nodes.</summary>
+        public void goToPLVLevelUp(string[] nodeIdArray, string type)
+        {
+            new PlantViewerLevel(this).goToPLVLevelUp(getConnection(), nodeIdArray, type);
+        }
+
+        /// <summary>Sends the alarms and warnings of a machine (JSON with machine.nodeSourceKey and machine.nodeId) and their parts.</summary>
+        public void getPLVDetailInformationForMachine(string jsonPLVDetailInput, string type)
+        {
+            new PLVDetailInformation(this).getPLVDetailInformationForMachine(getConnection(), jsonPLVDetailInput, type);
+        }
+
+        /// <summary>The node of the plant tree (JSON) with the node results of the session's time unit.</summary>
+        public string getAlarmsCount(string jsonMachine)
+        {
+            NodeElement machine = JsonConvert.DeserializeObject<NodeElement>(jsonMachine);
+            new PlantViewerData(this).getAlarmsCount(getConnection(), machine);
+            return JsonConvert.SerializeObject(machine);
+        }
 
         // - quick filters
 

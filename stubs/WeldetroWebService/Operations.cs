@@ -76,13 +76,14 @@ namespace WeldetroWebService
             return text == null ? new GetQSStatTextResponse(RC_NoElement, "") : new GetQSStatTextResponse(RC_OK, (string)text);
         }
 
-        /// <summary>Global information by operation code: 300 the user's id, 301 the user's organization unit.</summary>
+        /// <summary>Global information by operation code: 250 the database type (3: rows limited with FETCH FIRST), 300 the user's id, 301 the user's organization unit.</summary>
         public GetGlobalInfoResponse GetGlobalInfo(GetGlobalInfoRequest request)
         {
             Session s = session(request.Handle);
             if (s == null) return new GetGlobalInfoResponse(RC_NoValidHandle, 0);
             switch (request.Op_Code)
             {
+                case 250: return new GetGlobalInfoResponse(RC_OK, 3);
                 case 300: return new GetGlobalInfoResponse(RC_OK, s.UserId);
                 case 301: return new GetGlobalInfoResponse(RC_OK, s.OrgaUnitId);
                 default: return new GetGlobalInfoResponse(RC_Error, 0);

@@ -14,6 +14,60 @@ INSERT INTO SCHICHT VALUES (2, 'Spaet', '14:00', '22:00');
 INSERT INTO SCHICHT VALUES (3, 'Nacht', '22:00', '06:00');
 
 -- Plant viewer
+-- A company with one plant, department and hall; line 1 holds Press 1 and, under an operation, Press 2 (its key only in
+-- the machine catalog); line 2 holds the lathe.
+INSERT INTO PLANTTREE VALUES (1, 'a1000000-0000-0000-0000-000000000001', NULL, 'TCompanyNode', 0, 'C1', 'Weldetro Works', NULL);
+INSERT INTO PLANTTREE VALUES (2, 'a1000000-0000-0000-0000-000000000002', 'a1000000-0000-0000-0000-000000000001', 'TPlantNode', 1, 'P1', 'Plant North', NULL);
+INSERT INTO PLANTTREE VALUES (3, 'a1000000-0000-0000-0000-000000000003', 'a1000000-0000-0000-0000-000000000002', 'TDeptNode', 2, 'D1', 'Assembly', NULL);
+INSERT INTO PLANTTREE VALUES (4, 'a1000000-0000-0000-0000-000000000004', 'a1000000-0000-0000-0000-000000000003', 'THallNode', 3, 'H1', 'Hall 1', NULL);
+INSERT INTO PLANTTREE VALUES (5, 'a1000000-0000-0000-0000-000000000005', 'a1000000-0000-0000-0000-000000000004', 'TLineNode', 4, 'L1', 'Line 1', NULL);
+INSERT INTO PLANTTREE VALUES (6, 'a1000000-0000-0000-0000-000000000006', 'a1000000-0000-0000-0000-000000000004', 'TLineNode', 4, 'L2', 'Line 2', NULL);
+INSERT INTO PLANTTREE VALUES (7, 'a1000000-0000-0000-0000-000000000007', 'a1000000-0000-0000-0000-000000000005', 'TMachineNode', 5, 'M-01', 'Press 1', 11);
+INSERT INTO PLANTTREE VALUES (8, 'a1000000-0000-0000-0000-000000000008', 'a1000000-0000-0000-0000-000000000005', 'TOperationNode', 5, 'OP20', 'Welding', NULL);
+INSERT INTO PLANTTREE VALUES (9, 'a1000000-0000-0000-0000-000000000009', 'a1000000-0000-0000-0000-000000000008', 'TMachineNode', 6, 'M-02', 'Press 2', NULL);
+INSERT INTO PLANTTREE VALUES (10, 'a1000000-0000-0000-0000-000000000010', 'a1000000-0000-0000-0000-000000000006', 'TMachineNode', 5, 'M-03', 'Lathe', 13);
+-- The machine catalog (4060); STRING7 is the machine's node.
+INSERT INTO CATALOGENTRY VALUES (4060, 0, 11, 'M-01', 'Press 1', '', '', '', '', 'a1000000-0000-0000-0000-000000000007', '', 0);
+INSERT INTO CATALOGENTRY VALUES (4060, 0, 12, 'M-02', 'Press 2', '', '', '', '', 'a1000000-0000-0000-0000-000000000009', '', 0);
+INSERT INTO CATALOGENTRY VALUES (4060, 0, 13, 'M-03', 'Lathe', '', '', '', '', 'a1000000-0000-0000-0000-000000000010', '', 0);
+-- Results of Press 1 (strategy 143), good measurements (10030): the running shift 1, the shifts from noon of the days
+-- before 2, 4, 8, 16 and 32; class counts (15000) 40 good (16) and 2 not good (4096) a day and a half ago.
+INSERT INTO NODERESULTS VALUES ('a1000000-0000-0000-0000-000000000007', 143, 'ACT_SHIFT', datetime('now', 'localtime', '-2 hours'), datetime('now', 'localtime', '+6 hours'), 10030, NULL, 1, NULL);
+INSERT INTO NODERESULTS SELECT 'a1000000-0000-0000-0000-000000000007', 143, 'HIST_SHIFT', strftime('%Y-%m-%d 12:00:00', 'now', 'localtime', '-' || d || ' days'),
+  strftime('%Y-%m-%d 20:00:00', 'now', 'localtime', '-' || d || ' days'), 10030, NULL, 1 << d, NULL FROM (SELECT 1 AS d UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5);
+INSERT INTO NODERESULTS VALUES ('a1000000-0000-0000-0000-000000000007', 143, 'K4(3);', datetime('now', 'localtime', '-36 hours'), datetime('now', 'localtime', '-35 hours'), 15000, 16, NULL, 40);
+INSERT INTO NODERESULTS VALUES ('a1000000-0000-0000-0000-000000000007', 143, 'K4(3);', datetime('now', 'localtime', '-36 hours'), datetime('now', 'localtime', '-35 hours'), 15000, 4096, NULL, 2);
+-- Parts and alarms (ALARM_EW 1, 2, 65536 errors; 16, 32 warnings). Press 1 (11): in the running shift errors 1 (on two
+-- characteristics) and 2, warning 3 and a code of neither kind; errors 4 and 7 and warning 5 three, twenty and five days
+-- ago. Press 2 (12) has none; the lathe (13) one.
+INSERT INTO TEIL VALUES (1, 'Housing');
+INSERT INTO TEIL VALUES (2, 'Shaft');
+INSERT INTO ALARM_VALUES VALUES (1, 1, 1, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (1, 1, 2, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (2, 1, 1, 11, datetime('now', 'localtime', '-30 minutes'), 2, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (3, 2, 1, 11, datetime('now', 'localtime', '-1 hours'), 16, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (6, 1, 1, 11, datetime('now', 'localtime', '-1 hours'), 4, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (4, 2, 1, 11, datetime('now', 'localtime', '-3 days'), 65536, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (5, 1, 1, 11, datetime('now', 'localtime', '-5 days'), 32, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (7, 1, 1, 11, datetime('now', 'localtime', '-20 days'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (8, 2, 1, 13, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+-- Texts of the detail panel.
+INSERT INTO TEXTE VALUES (4, 8031, 1, 1, 49, 'Alarme');
+INSERT INTO TEXTE VALUES (4, 8031, 1, 1, 44, 'Alarms');
+INSERT INTO TEXTE VALUES (1, 1043, 0, 1, 49, 'Warnungen');
+INSERT INTO TEXTE VALUES (1, 1043, 0, 1, 44, 'Warnings');
+INSERT INTO TEXTE VALUES (2, 28050, 120, 0, 49, 'Aktuelle Zeiteinheit');
+INSERT INTO TEXTE VALUES (2, 28050, 120, 0, 44, 'Current time unit');
+INSERT INTO TEXTE VALUES (2, 21820, 5221, 0, 49, 'Letzte # Tage');
+INSERT INTO TEXTE VALUES (2, 21820, 5221, 0, 44, 'Last # days');
+INSERT INTO TEXTE VALUES (2, 19110, 1, 0, 49, 'Teil');
+INSERT INTO TEXTE VALUES (2, 19110, 1, 0, 44, 'Part');
+INSERT INTO TEXTE VALUES (2, 11123, 6, 0, 49, 'Anzahl');
+INSERT INTO TEXTE VALUES (2, 11123, 6, 0, 44, 'Count');
+INSERT INTO TEXTE VALUES (4, 8031, 6001, 0, 49, 'Verursachende Teile');
+INSERT INTO TEXTE VALUES (4, 8031, 6001, 0, 44, 'Parts causing alarms');
+INSERT INTO TEXTE VALUES (4, 8031, 6201, 0, 49, 'Alarme pro Tag, letzte # Tage');
+INSERT INTO TEXTE VALUES (4, 8031, 6201, 0, 44, 'Alarms per day, last # days');
 
 -- Graphics
 
