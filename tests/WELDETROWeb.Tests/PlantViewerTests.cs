@@ -75,7 +75,7 @@ public class PlantViewerTests(ServerFixture server)
         }
     }
 
-    [Fact(Skip = "goToPLVLevelUp asks ConfigDBConnection.readQumNodevisible, which its own issue fills")]
+    [Fact]
     public async Task UpGoesToTheNodesOfTheTypeAbove()
     {
         (Browser browser, _) = await Start();
