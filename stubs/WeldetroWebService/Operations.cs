@@ -85,6 +85,7 @@ namespace WeldetroWebService
             {
                 case 300: return new GetGlobalInfoResponse(RC_OK, s.UserId);
                 case 301: return new GetGlobalInfoResponse(RC_OK, s.OrgaUnitId);
+                case 2: case 4: return loadedCount(s, request);
                 default: return new GetGlobalInfoResponse(RC_Error, 0);
             }
         }
