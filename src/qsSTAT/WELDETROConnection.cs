@@ -34,6 +34,7 @@ namespace qsSTAT
         public int dfqFilesRecieved;
         public string[] dfqFileUploadString;
         public NonCatalogCatalogFields[] nonCatalogCatalogs;
+        public ProgressBarData progressBarData = new ProgressBarData();
 
         // Plant viewer
         public List<NodeElement> plantTree = new List<NodeElement>();

@@ -162,6 +162,25 @@ namespace qsSTAT
             switch (Connection.QConfig.productNo)
             {
                 // product starts
+                case (int)GlobalNames.product.QS_STAT:
+                case (int)GlobalNames.product.SOLARA:
+                    try
+                    {
+                        if (launcherConfig != null)
+                        {
+                            getShortLinkUtils().initQsSTATfromShortlink(Connection, launcherConfig);
+                        }
+                        else
+                        {
+                            readAllRibbons();
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        writeError("startApplication", e.Message, Connection);
+                        client_errorRecieved(Connection, "startApplication", e.Message, "");
+                    }
+                    break;
             }
         }
 
@@ -212,6 +231,18 @@ namespace qsSTAT
         // - quick filters
 
         // - loading data and DFQ files
+
+        /// <summary>Loads the data of the browser's selection, given as a shortlink (JSON): a preselection, a quick filter, a machine or a part list.</summary>
+        public void loadDataForShortlink(string shortLink, bool changePermission)
+        {
+            getShortLinkUtils().loadDataForShortlink(getConnection(), JsonConvert.DeserializeObject<IShortLinks>(shortLink), changePermission);
+        }
+
+        /// <summary>One base64 chunk (elementNr of totalAmount) of a zipped DFQ file; with the last one the file is opened.</summary>
+        public void concatinateZipChunks(string filename, string compressedText, int elementNr, int totalAmount)
+        {
+            getUtils().concatinateZipChunks(getConnection(), filename, compressedText, elementNr, totalAmount);
+        }
 
         // - input masks, catalogs and ribbons
 
