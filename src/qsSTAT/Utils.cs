@@ -705,6 +705,8 @@ namespace qsSTAT
                 timeForErrorCalculation.Start();
                 int Command = Connection.ws.OpenFile(Connection.Handle, files[0]);
                 timeForErrorCalculation.Stop();
+                System.IO.File.Delete(zipPath);
+                System.IO.Directory.Delete(temp + tempFileName + "\\", true);
 
                 if (calculatedAndGotTime)
                 {
@@ -736,9 +738,6 @@ namespace qsSTAT
                 // Erfolgreiches Einlesen
                 if (Command == (int)Return.eDFQ_SUCCESS)
                 {
-                    System.IO.File.Delete(zipPath);
-                    System.IO.Directory.Delete(temp + tempFileName + "\\", true);
-
                     if (Connection.loadDataCancelToken.IsCancellationRequested)
                     {
                         return;
@@ -749,6 +748,10 @@ namespace qsSTAT
                     hub.getProgressBar().calculateProgressBarAndEvaluate(Connection, elapsedTime, progressData);
 
                     hub.getPartLoading().readQMLResult(Connection, loadingID, fileName + ".dfq", false, null);
+                }
+                else
+                {
+                    hub.client_errorRecieved(Connection, MethodBase.GetCurrentMethod().Name, hub.getStaticText().getText(Connection, StaticText.ERROR_FileNoDFQ), "rc: " + Command);
                 }
 
                 Connection.ws.InnerChannel.OperationTimeout = oldTime;

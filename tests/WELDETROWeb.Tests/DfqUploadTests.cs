@@ -38,7 +38,7 @@ public class DfqUploadTests(ServerFixture server)
     }
 
     [Fact]
-    public async Task DfqFileLoadsItsParts()
+    public async Task DfqFileLoadsItsPartsAndNoDfqIsAnError()
     {
         await using Browser browser = await DataLoadingTests.StatisticsBrowser(server);
         await Upload(browser, "two.dfq", Zip(("two.dfq", TwoParts)), 1);
@@ -46,6 +46,10 @@ public class DfqUploadTests(ServerFixture server)
         Assert.Equal("4711(Diameter=2,Length=2) 4712(Bore=1)", DataLoadingTests.Parts(list));
         Assert.Equal("two.dfq", list["fileName"]);
         Assert.Equal("2024-03-02 08:00:00", list["qml"]["Part"][0]["Char"][1]["Value"][1]["K0004"]);
+
+        await Upload(browser, "notes.dfq", Zip(("notes.dfq", "Just some notes\r\n")), 1);
+        Assert.Equal("The file is no DFQ file", await DataLoadingTests.Error(browser, "decompressAndLoadZip"));
+        Assert.Empty(Directory.GetFileSystemEntries(qsSTAT.WELDETROHub.tempPath, "*_notes*"));
     }
 
     [Fact]
