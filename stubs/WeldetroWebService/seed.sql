@@ -39,18 +39,16 @@ INSERT INTO NODERESULTS VALUES ('a1000000-0000-0000-0000-000000000007', 143, 'K4
 INSERT INTO NODERESULTS VALUES ('a1000000-0000-0000-0000-000000000007', 143, 'K4(3);', datetime('now', 'localtime', '-36 hours'), datetime('now', 'localtime', '-35 hours'), 15000, 4096, NULL, 2);
 -- Parts and alarms (ALARM_EW 1, 2, 65536 errors; 16, 32 warnings). Press 1 (11): in the running shift errors 1 (on two
 -- characteristics) and 2, warning 3 and a code of neither kind; errors 4 and 7 and warning 5 three, twenty and five days
--- ago. Press 2 (12) has none; the lathe (13) one.
-INSERT INTO TEIL VALUES (1, 'Housing');
-INSERT INTO TEIL VALUES (2, 'Shaft');
-INSERT INTO ALARM_VALUES VALUES (1, 1, 1, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (1, 1, 2, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (2, 1, 1, 11, datetime('now', 'localtime', '-30 minutes'), 2, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (3, 2, 1, 11, datetime('now', 'localtime', '-1 hours'), 16, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (6, 1, 1, 11, datetime('now', 'localtime', '-1 hours'), 4, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (4, 2, 1, 11, datetime('now', 'localtime', '-3 days'), 65536, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (5, 1, 1, 11, datetime('now', 'localtime', '-5 days'), 32, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (7, 1, 1, 11, datetime('now', 'localtime', '-20 days'), 1, 0, 0, 0);
-INSERT INTO ALARM_VALUES VALUES (8, 2, 1, 13, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+-- ago. Press 2 (12) has none; the lathe (13) one. The parts are those of the parts section (3 Housing, 1 Shaft).
+INSERT INTO ALARM_VALUES VALUES (1, 3, 1, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (1, 3, 2, 11, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (2, 3, 1, 11, datetime('now', 'localtime', '-30 minutes'), 2, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (3, 1, 1, 11, datetime('now', 'localtime', '-1 hours'), 16, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (6, 3, 1, 11, datetime('now', 'localtime', '-1 hours'), 4, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (4, 1, 1, 11, datetime('now', 'localtime', '-3 days'), 65536, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (5, 3, 1, 11, datetime('now', 'localtime', '-5 days'), 32, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (7, 3, 1, 11, datetime('now', 'localtime', '-20 days'), 1, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (8, 1, 1, 13, datetime('now', 'localtime', '-1 hours'), 1, 0, 0, 0);
 -- Texts of the detail panel.
 INSERT INTO TEXTE VALUES (4, 8031, 1, 1, 49, 'Alarme');
 INSERT INTO TEXTE VALUES (4, 8031, 1, 1, 44, 'Alarms');
@@ -109,6 +107,37 @@ INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 49, 'Der Filter wurde gespeichert.')
 INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 44, 'The filter has been saved.');
 
 -- Parts, characteristics and values
+-- Parts 4711 and 4713 are measured on machine 7, 4712 and one value of 4713 on machine 8.
+INSERT INTO TEIL VALUES (1, '4711', 'Shaft');
+INSERT INTO TEIL VALUES (2, '4712', 'Flange');
+INSERT INTO TEIL VALUES (3, '4713', 'Housing');
+INSERT INTO MERKMAL VALUES (101, 1, '1', 'Diameter', 10, 9.9, 10.1);
+INSERT INTO MERKMAL VALUES (102, 1, '2', 'Length', 50, 49.5, 50.5);
+INSERT INTO MERKMAL VALUES (201, 2, '1', 'Bore', 20, 19.95, 20.05);
+INSERT INTO MERKMAL VALUES (301, 3, '1', 'Width', 30, 29.8, 30.2);
+INSERT INTO WERTEVAR VALUES (1, 101, 10.02, 0, '2024-03-01 08:00:00', 'L1', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (1, 101, 9.97, 0, '2024-03-01 09:00:00', 'L1', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (1, 101, 10.05, 0, '2024-03-02 08:00:00', 'L2', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (1, 101, 10.12, 0, '2024-03-02 09:00:00', 'L2', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (1, 102, 50.1, 0, '2024-03-01 08:00:00', 'L1', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (1, 102, 49.8, 0, '2024-03-02 08:00:00', 'L2', 1, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (2, 201, 20.01, 0, '2024-03-01 10:00:00', 'L7', 1, 'Smith', 8);
+INSERT INTO WERTEVAR VALUES (2, 201, 19.99, 0, '2024-03-01 11:00:00', 'L7', 1, 'Smith', 8);
+INSERT INTO WERTEVAR VALUES (2, 201, 20.03, 0, '2024-03-02 10:00:00', 'L8', 1, 'Smith', 8);
+INSERT INTO WERTEVAR VALUES (3, 301, 30.1, 0, '2024-03-01 12:00:00', 'L9', 2, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (3, 301, 29.9, 0, '2024-03-02 12:00:00', 'L9', 2, 'Miller', 7);
+INSERT INTO WERTEVAR VALUES (3, 301, 30.05, 0, '2024-03-03 12:00:00', 'L9', 2, 'Smith', 8);
+INSERT INTO QUERIES VALUES ('Flanges and housings', 1001, 2, '4712');
+INSERT INTO QUERIES VALUES ('Machine 8', 10, 0, '8');
+-- Texts of loading data and DFQ files.
+INSERT INTO TEXTE VALUES (1, 1160, 1, 0, 49, 'Vorselektion nicht gefunden');
+INSERT INTO TEXTE VALUES (1, 1160, 1, 0, 44, 'Preselection not found');
+INSERT INTO TEXTE VALUES (1, 1082, 201, 0, 49, 'Fehler beim Laden der Daten');
+INSERT INTO TEXTE VALUES (1, 1082, 201, 0, 44, 'Error loading the data');
+INSERT INTO TEXTE VALUES (1, 3807, 1, 0, 49, 'Keine Daten gefunden');
+INSERT INTO TEXTE VALUES (1, 3807, 1, 0, 44, 'No data found');
+INSERT INTO TEXTE VALUES (1, 1041, 201, 0, 49, 'Die Datei ist keine DFQ-Datei');
+INSERT INTO TEXTE VALUES (1, 1041, 201, 0, 44, 'The file is no DFQ file');
 
 -- Ribbons, input masks and catalogs
 
