@@ -405,6 +405,7 @@ namespace qsSTAT
 
             if (shortLink.options.application.configuration?.rtmConfiguration?.data?.item?.editablePart?.quickSelectionFields?.Length > 0)
             {
+                quickfilterList = new List<QuickFilterField>();
                 QuickFilterField[] rtmQuickfilterList = JsonConvert.DeserializeObject<QuickFilterField[]>(shortLink.options.application.configuration.rtmConfiguration.data.item.editablePart.quickSelectionFields);
                 foreach (QuickFilterField quickfilter in rtmQuickfilterList)
                 {
