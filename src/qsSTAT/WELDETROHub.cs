@@ -117,12 +117,27 @@ namespace qsSTAT
         }
 
         /// <summary>
-        /// Opens the session on the WELDETRO Web Service with the user's credentials. A refused login
+        /// Opens the session on the WELDETRO Web Service with the user's credentials, or those of the
+        /// launch link whose config comes as loginToken, and starts the product. A refused login
         /// is answered with the English text, as there is no session to translate it yet.
         /// </summary>
         public bool login(StartParameter startParameter)
         {
             getConnection();
+            LauncherConfig launcherConfig = null;
+            if (!string.IsNullOrEmpty(startParameter.loginToken))
+            {
+                // The config of a launch link (shortLinkOpen): stamped one minute ahead when the link
+                // is made, it is valid until then; its user and password are those of the login.
+                launcherConfig = JsonConvert.DeserializeObject<LauncherConfig>(getUtils().decompressConfig(startParameter.loginToken));
+                if (launcherConfig.timestamp < DateTime.Now || launcherConfig.timestamp > DateTime.Now.AddMinutes(1))
+                {
+                    client_errorWithoutConnection(System.Reflection.MethodBase.GetCurrentMethod().Name, getStaticText().getStaticText(StaticText.ERROR_ApplicatonStartTimestampInvalid), "");
+                    return false;
+                }
+                startParameter.user = launcherConfig.user;
+                startParameter.passwort = getConfigurationSettings().Crypto(launcherConfig.pwd, true);
+            }
             WELDETROConnection Connection = new WELDETROConnection
             {
                 ConnectionId = callerId,
@@ -152,7 +167,7 @@ namespace qsSTAT
             Connection.ws.GetGlobalInfo(Connection.Handle, 0, 0, 300, out Connection.userId);
             connections[callerId] = Connection;
             getWELDETROLog().writeInfo(Connection, 1, "login", "connected, handle " + Connection.Handle);
-            startApplication(Connection, null);
+            startApplication(Connection, launcherConfig);
             return true;
         }
 
@@ -163,7 +178,9 @@ namespace qsSTAT
             {
                 // product starts
                 case (int)GlobalNames.product.PLANTVIEWER:
-                    getPlantViewer().init(Connection, launcherConfig);
+                    // With a shortlink the plant viewer starts through it (initPLVfromShortlink runs init).
+                    if (launcherConfig?.shortLink != null) getShortLinkUtils().loadShortlink(Connection, launcherConfig, Connection.QConfig.productNo);
+                    else getPlantViewer().init(Connection, launcherConfig);
                     break;
             }
         }
@@ -304,6 +321,67 @@ namespace qsSTAT
         public void setTreeFile(ITreeFile file)
         {
             getReportingFileTree().setTreeFile(getConnection(), file);
+        }
+
+        // - shortlinks and launch links
+
+        /// <summary>Sends the user's shortlinks (setShortLinkInfo).</summary>
+        public void readShortLinks()
+        {
+            getShortLinkUtils().readShortLinks(getConnection());
+        }
+
+        /// <summary>Stores the user's shortlinks in the order of the guids; those not listed are dropped.</summary>
+        public void resetShortLinksList(List<string> guidList)
+        {
+            getShortLinkUtils().resetShortLinksList(getConnection(), guidList);
+        }
+
+        /// <summary>Saves the selected parts and characteristics (IEditableItem JSON) as a shortlink, or asks for its name.</summary>
+        public void saveSelectedPartsChars(string editableItem, string shortLinkName)
+        {
+            getShortLinkUtils().saveSelectedPartsChars(getConnection(), editableItem, shortLinkName);
+        }
+
+        /// <summary>Saves the RTM wizard's configuration (RTMConfiguration JSON) as a shortlink, or asks for its name.</summary>
+        public void saveShortLinkFromRTMWizard(string values, string shortlinkName)
+        {
+            getShortLinkUtils().saveShortLinkFromRTMWizard(getConnection(), values, shortlinkName);
+        }
+
+        /// <summary>Saves a shortlink (IShortLinks JSON): a new one without guid, else the stored one of its guid.</summary>
+        public void saveShortLink(string shortLink, int userType)
+        {
+            getShortLinkUtils().saveShortLink(getConnection(), JsonConvert.DeserializeObject<IShortLinks>(shortLink), userType);
+        }
+
+        public void deleteShortLink(string guid)
+        {
+            getShortLinkUtils().deleteShortLink(getConnection(), guid);
+        }
+
+        /// <summary>Answers whether another shortlink than the one of the guid has the name.</summary>
+        public void shortLinkNameExists(string name, string guid)
+        {
+            getShortLinkUtils().shortLinkNameExists(getConnection(), name, guid);
+        }
+
+        /// <summary>Sends the launch link of a product with the shortlink of that name (startShortLink).</summary>
+        public void shortLinkOpen(int productNumber, string name)
+        {
+            getShortLinkUtils().shortLinkOpen(getConnection(), productNumber, name);
+        }
+
+        /// <summary>The shortlink the user starts with, null when there is none.</summary>
+        public IShortLinks getStartApplicationShortLink()
+        {
+            return getShortLinkUtils().getStartApplicationShortLink(getConnection());
+        }
+
+        /// <summary>Reads the preselections of the session's module.</summary>
+        public void checkShortLinkPreselections()
+        {
+            getShortLinkUtils().checkShortLinkPreselections(getConnection());
         }
 
         // Operations for the components

@@ -107,6 +107,14 @@ INSERT INTO TEXTE VALUES (1, 4631, 1021, 0, 49, 'Ein Filter mit diesem Namen exi
 INSERT INTO TEXTE VALUES (1, 4631, 1021, 0, 44, 'A filter with this name already exists.');
 INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 49, 'Der Filter wurde gespeichert.');
 INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 44, 'The filter has been saved.');
+-- Preselections of the modules 20 and 10; texts of saving a shortlink (INFO_shortLinkNameSuccess, INFO_shortLinkNameExists).
+INSERT INTO QUERIES VALUES ('Line 1 last shift', 20);
+INSERT INTO QUERIES VALUES ('Line 2 all parts', 20);
+INSERT INTO QUERIES VALUES ('Sample inspection', 10);
+INSERT INTO TEXTE VALUES (1, 4300, 101, 0, 49, 'Der Shortlink wurde gespeichert.');
+INSERT INTO TEXTE VALUES (1, 4300, 101, 0, 44, 'The shortlink has been saved.');
+INSERT INTO TEXTE VALUES (1, 4300, 121, 0, 49, 'Ein Shortlink mit diesem Namen existiert bereits!');
+INSERT INTO TEXTE VALUES (1, 4300, 121, 0, 44, 'ShortLink name exists already!');
 
 -- Parts, characteristics and values
 
