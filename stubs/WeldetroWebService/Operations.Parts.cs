@@ -267,18 +267,20 @@ namespace WeldetroWebService
             return new LoadQueryExtResponse(RC_OK, handle, "");
         }
 
-        /// <summary>The preselections by name: the first, and the one after a given name; past the last "" and no element.</summary>
+        /// <summary>The preselections of the session's module by name: the first, and the one after a given name; past the last "" and no element.</summary>
         public GetFirstQueryNameResponse GetFirstQueryName(GetFirstQueryNameRequest request)
         {
-            if (session(request.Handle) == null) return new GetFirstQueryNameResponse { Result = RC_NoValidHandle, QueryName = "" };
-            object name = store.Value("SELECT MIN(QUERYNAME) FROM QUERIES");
+            Session s = session(request.Handle);
+            if (s == null) return new GetFirstQueryNameResponse { Result = RC_NoValidHandle, QueryName = "" };
+            object name = store.Value("SELECT MIN(QUERYNAME) FROM QUERIES WHERE MODULE = @p0", s.Module);
             return new GetFirstQueryNameResponse { Result = name is string ? RC_OK : RC_NoElement, QueryName = name as string ?? "" };
         }
 
         public GetNextQueryNameResponse GetNextQueryName(GetNextQueryNameRequest request)
         {
-            if (session(request.Handle) == null) return new GetNextQueryNameResponse { Result = RC_NoValidHandle, QueryName = "" };
-            object name = store.Value("SELECT MIN(QUERYNAME) FROM QUERIES WHERE QUERYNAME > @p0", request.QueryName ?? "");
+            Session s = session(request.Handle);
+            if (s == null) return new GetNextQueryNameResponse { Result = RC_NoValidHandle, QueryName = "" };
+            object name = store.Value("SELECT MIN(QUERYNAME) FROM QUERIES WHERE MODULE = @p0 AND QUERYNAME > @p1", s.Module, request.QueryName ?? "");
             return new GetNextQueryNameResponse { Result = name is string ? RC_OK : RC_NoElement, QueryName = name as string ?? "" };
         }
 

@@ -105,10 +105,7 @@ INSERT INTO TEXTE VALUES (1, 4631, 1021, 0, 49, 'Ein Filter mit diesem Namen exi
 INSERT INTO TEXTE VALUES (1, 4631, 1021, 0, 44, 'A filter with this name already exists.');
 INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 49, 'Der Filter wurde gespeichert.');
 INSERT INTO TEXTE VALUES (1, 4631, 3001, 0, 44, 'The filter has been saved.');
--- Preselections of the modules 20 and 10; texts of saving a shortlink (INFO_shortLinkNameSuccess, INFO_shortLinkNameExists).
-INSERT INTO QUERIES VALUES ('Line 1 last shift', 20);
-INSERT INTO QUERIES VALUES ('Line 2 all parts', 20);
-INSERT INTO QUERIES VALUES ('Sample inspection', 10);
+-- Texts of saving a shortlink (INFO_shortLinkNameSuccess, INFO_shortLinkNameExists).
 INSERT INTO TEXTE VALUES (1, 4300, 101, 0, 49, 'Der Shortlink wurde gespeichert.');
 INSERT INTO TEXTE VALUES (1, 4300, 101, 0, 44, 'The shortlink has been saved.');
 INSERT INTO TEXTE VALUES (1, 4300, 121, 0, 49, 'Ein Shortlink mit diesem Namen existiert bereits!');
@@ -135,8 +132,10 @@ INSERT INTO WERTEVAR VALUES (2, 201, 20.03, 0, '2024-03-02 10:00:00', 'L8', 1, '
 INSERT INTO WERTEVAR VALUES (3, 301, 30.1, 0, '2024-03-01 12:00:00', 'L9', 2, 'Miller', 7);
 INSERT INTO WERTEVAR VALUES (3, 301, 29.9, 0, '2024-03-02 12:00:00', 'L9', 2, 'Miller', 7);
 INSERT INTO WERTEVAR VALUES (3, 301, 30.05, 0, '2024-03-03 12:00:00', 'L9', 2, 'Smith', 8);
-INSERT INTO QUERIES VALUES ('Flanges and housings', 1001, 2, '4712');
-INSERT INTO QUERIES VALUES ('Machine 8', 10, 0, '8');
+-- Preselections of the modules 20 and 10.
+INSERT INTO QUERIES VALUES ('Flanges and housings', 20, 1001, 2, '4712');
+INSERT INTO QUERIES VALUES ('Machine 8', 20, 10, 0, '8');
+INSERT INTO QUERIES VALUES ('Shafts', 10, 1001, 0, '4711');
 -- Texts of loading data and DFQ files.
 INSERT INTO TEXTE VALUES (1, 1160, 1, 0, 49, 'Vorselektion nicht gefunden');
 INSERT INTO TEXTE VALUES (1, 1160, 1, 0, 44, 'Preselection not found');

@@ -72,7 +72,7 @@ public class ShortLinkTests(ServerFixture server)
         Assert.Equal(["Hall view", "admin", "admin"], new[] { (string)config["shortLink"]["name"], (string)config["user"], new ConfigurationSettings(null).Crypto((string)config["pwd"], true) });
 
         await browser.Hub.InvokeAsync("checkShortLinkPreselections");
-        Assert.Equal(["Line 1 last shift", "Line 2 all parts"], WELDETROHub.connections[browser.Hub.ConnectionId].preSelectionList);
+        Assert.Equal(["Flanges and housings", "Machine 8"], WELDETROHub.connections[browser.Hub.ConnectionId].preSelectionList);
 
         // the link's config logs the plant viewer in with the shortlink: its template comes as tree file
         await using Browser launched = Listen(await server.Connect());
