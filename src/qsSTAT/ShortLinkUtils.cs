@@ -231,12 +231,10 @@ namespace qsSTAT
                 for (int i = 0; i < part.selectedCharList.Length; i++)
                 {
                     // Each entry is a flag/…/id array. Only entries whose flag is the text "true"
-                    // are kept, and only element [2] is kept, as a one-element array.
+                    // are kept, whole, as cleanShortlink and the loading read them.
                     if (part.selectedCharList[i][0] == "true")
                     {
-
-                        String temp = part.selectedCharList[i][2];
-                        tempList.Add(new String[] { temp });
+                        tempList.Add(part.selectedCharList[i]);
                     }
                 }
 

@@ -51,6 +51,7 @@ public class ShortLinkTests(ServerFixture server)
         JArray list = await List(browser);
         JToken parts = list.Single(s => (string)s["name"] == "Press parts")["options"]["application"];
         Assert.Equal("11", (string)parts["partCharList"][0]["part"]);
+        Assert.Equal("[[\"true\",\"x\",\"21\"]]", parts["partCharList"][0]["selectedCharList"].ToString(Formatting.None));
         Assert.Equal("LAST 50 VALUES", (string)parts["filter"]["quickFilter"]["filterFields"][0]["value"]);
         Assert.Equal("VALUES_LINE2", (string)parts["valueDatabase"]);
 
