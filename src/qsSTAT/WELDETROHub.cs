@@ -311,6 +311,24 @@ namespace qsSTAT
 
         // - input masks, catalogs and ribbons
 
+        /// <summary>Sends the input mask of a loaded part or characteristic as HTML (client_getGraphic).</summary>
+        public void readFields(string grID, string guid, int graphicNr, int graphicSubNr, int charNr, int partNr)
+        {
+            new MaskReader(this).readFields(getConnection(), grID, guid, graphicNr, graphicSubNr, charNr, partNr);
+        }
+
+        /// <summary>Writes one K-field of the mask and sends the mask again, or the service's error (client_writeMaskError).</summary>
+        public void writeKField(int kfield, string value, int graphicNr, string grID, int partNr, int charNr)
+        {
+            new MaskReader(this).writeKField(getConnection(), kfield, value, graphicNr, grID, partNr, charNr);
+        }
+
+        /// <summary>Sends the entries of a K-field's catalog or preset list for a dropdown (client_setCatalogForKfield).</summary>
+        public void getCatalogForKfield(int kfield, string dropdownId)
+        {
+            getUtils().getCatalogForKfield(getConnection(), kfield, dropdownId);
+        }
+
         /// <summary>The whole ribbon of the session's module.</summary>
         public string readAllRibbons()
         {

@@ -203,8 +203,9 @@ namespace qsSTAT
 }
 
     /// <summary>
-    /// For keys 2205, 2220, 2221 and 2222 the study-type limits and default replace those from the
-    /// XML, changing the item object itself. Other keys keep the XML values.
+    /// For keys 2205, 2220, 2221 and 2222 the study-type limits replace those from the XML, and the
+    /// study-type default fills a field without content, changing the item object itself. Other
+    /// keys keep the XML values.
     /// </summary>
     private void buildMask_Spinedit(MaskMask_GroupboxMask_Spinedit item)
     {
@@ -216,22 +217,22 @@ namespace qsSTAT
                 case 2205:
                     item.Max_Value = studyTypeFields.fields.K2205_maxValue;
                     item.Min_Value = studyTypeFields.fields.K2205_minValue;
-                    item.Def_Value = studyTypeFields.fields.K2205_defaultValue;
+                    if (String.IsNullOrEmpty(item.Content)) item.Content = studyTypeFields.fields.K2205_defaultValue.ToString();
                     break;
                 case 2220:
                     item.Max_Value = studyTypeFields.fields.K2220_maxValue;
                     item.Min_Value = studyTypeFields.fields.K2220_minValue;
-                    item.Def_Value = studyTypeFields.fields.K2220_defaultValue;
+                    if (String.IsNullOrEmpty(item.Content)) item.Content = studyTypeFields.fields.K2220_defaultValue.ToString();
                     break;
                 case 2221:
                     item.Max_Value = studyTypeFields.fields.K2221_maxValue;
                     item.Min_Value = studyTypeFields.fields.K2221_minValue;
-                    item.Def_Value = studyTypeFields.fields.K2221_defaultValue;
+                    if (String.IsNullOrEmpty(item.Content)) item.Content = studyTypeFields.fields.K2221_defaultValue.ToString();
                     break;
                 case 2222:
                     item.Max_Value = studyTypeFields.fields.K2222_maxValue;
                     item.Min_Value = studyTypeFields.fields.K2222_minValue;
-                    item.Def_Value = studyTypeFields.fields.K2222_defaultValue;
+                    if (String.IsNullOrEmpty(item.Content)) item.Content = studyTypeFields.fields.K2222_defaultValue.ToString();
                     break;
             }
 }

@@ -33,6 +33,14 @@ CREATE TABLE WERTEVAR (WVTEIL INTEGER NOT NULL, WVMERKMAL INTEGER NOT NULL, WVWE
 CREATE TABLE QUERIES (QUERYNAME TEXT NOT NULL, KFIELD INTEGER NOT NULL, COMPOP INTEGER NOT NULL, CONDITION TEXT NOT NULL);
 
 -- Ribbons, input masks and catalogs
+-- Input masks by type (the mask graphic's number): the control of each K-field, with the limits SetKeyField checks
+-- (a number from MINVALUE to MAXVALUE, a text of at most MAXLENGTH characters).
+CREATE TABLE MASKFIELDS (MASKTYPE INTEGER, KFIELDNO INTEGER, CONTROL TEXT NOT NULL, MINVALUE INTEGER, MAXVALUE INTEGER, MAXLENGTH INTEGER,
+  PRIMARY KEY (MASKTYPE, KFIELDNO));
+-- The preset entries of K-fields; their texts are 5|10000+field|100+entry|0.
+CREATE TABLE KFIELDENTRIES (KFIELDNO INTEGER, ENTRYKEY INTEGER, PRIMARY KEY (KFIELDNO, ENTRYKEY));
+-- Study types (K2202): default and range of their counts (K2205 parts, K2220 operators, K2221 trials, K2222 references).
+CREATE TABLE STUDYTYPES (STUDYTYPE INTEGER, KFIELDNO INTEGER, DEFVALUE INTEGER, MINVALUE INTEGER, MAXVALUE INTEGER, PRIMARY KEY (STUDYTYPE, KFIELDNO));
 
 -- Files of the general tree
 -- Folders (NODETYPE 1) and files of the general tree; dates in UTC.
