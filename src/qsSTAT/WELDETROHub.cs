@@ -309,6 +309,26 @@ namespace qsSTAT
             getUtils().concatinateZipChunks(getConnection(), filename, compressedText, elementNr, totalAmount);
         }
 
+        // - Solara type conversion
+
+        /// <summary>Sends the study-type defaults for the browser's parameters (JSON) to tcWriteConfig.</summary>
+        public void tcElementrequest(string jsonstring)
+        {
+            new SolaraUtils(this).tcElementrequest(getConnection(), jsonstring);
+        }
+
+        /// <summary>Converts a characteristic's study type (SolaraTypeIdFields JSON; its position as JSON); an error goes to tcWriteError.</summary>
+        public void doTypeConversion(string jsonstring, string jsonstringInfo, bool changePermission)
+        {
+            new SolaraUtils(this).doTypeConversion(getConnection(), jsonstring, jsonstringInfo, changePermission);
+        }
+
+        /// <summary>Sends the GUID of a loaded characteristic to tcWriteGUID.</summary>
+        public void getMerkmalGUID(int partnb, int charnb)
+        {
+            new SolaraUtils(this).getMerkmalGUID(getConnection(), partnb, charnb);
+        }
+
         // - input masks, catalogs and ribbons
 
         /// <summary>Sends the input mask of a loaded part or characteristic as HTML (client_getGraphic).</summary>

@@ -1,5 +1,5 @@
 // Stand-in of the outside WELDETRO Web Service: input masks and the K-fields of the loaded data, the preset
-// entries and catalogs of K-fields, and the study types of measurement system analysis.
+// entries and catalogs of K-fields, and the study types of measurement system analysis with their conversion.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +15,12 @@ namespace WeldetroWebService
     {
         /// <summary>A value the service refuses; the answer is {"fields":{"errorMsg":"…"}}.</summary>
         public const int RC_Refused = -1;
+
+        /// <summary>The counts of a study type by K-field, as SolaraTypeIdFields names them.</summary>
+        private static readonly Dictionary<int, string> studyCounts = new Dictionary<int, string>
+        {
+            [2205] = "noOfPartsK2205", [2220] = "noOfOperatorsK2220", [2221] = "noOfTrialsK2221", [2222] = "noOfReferenceK2222"
+        };
 
         /// <summary>
         /// The input mask of type MaskType (the mask graphic's number) for a loaded characteristic, or for a part
@@ -195,6 +201,36 @@ namespace WeldetroWebService
             }
             string name = (string)kFieldEntries(2202, s.Language).Find(e => e[0].ToString() == type)?[1];
             return new GetStudyTypeConversionDefaultValuesResponse(RC_OK, new JObject { ["id"] = int.Parse(type), ["type"] = name, ["fields"] = fields }.ToString(Formatting.None), "");
+        }
+
+        /// <summary>
+        /// Converts the loaded characteristic at the position ({"partNr":…,"charNr":…}) to fields.destinationStudyType
+        /// (SolaraTypeIdFields JSON): its K2202 becomes that type and its counts those sent, or the type's defaults with
+        /// usePresettedKFields. A count outside the type's range is refused, and nothing is changed.
+        /// </summary>
+        public DoStudyTypeConversionResponse DoStudyTypeConversion(DoStudyTypeConversionRequest request)
+        {
+            Session s = session(request.Handle);
+            if (s == null) return new DoStudyTypeConversionResponse(RC_NoValidHandle, "");
+            JObject conversion = json(request.ConversionParamsAsJson), position = json(request.ConversionPositionAsJson);
+            if (conversion?["fields"] == null || position == null) return new DoStudyTypeConversionResponse(RC_Error, "");
+            JToken fields = conversion["fields"];
+            string type = (string)fields["destinationStudyType"];
+            Record characteristic = loaded(s, (int?)position["partNr"] ?? 0, (int?)position["charNr"] ?? 0, 0);
+            List<object[]> counts = studyType(type);
+            if (characteristic == null || counts.Count == 0) return new DoStudyTypeConversionResponse(RC_NoElement, "");
+            Dictionary<int, string> values = new Dictionary<int, string>();
+            foreach (object[] count in counts)
+            {
+                int kField = Convert.ToInt32(count[0]);
+                string value = (bool?)fields["usePresettedKFields"] == true ? count[1].ToString() : (string)fields[studyCounts[kField]] ?? "";
+                string error = rangeError(value, count[2], count[3]);
+                if (error != null) return new DoStudyTypeConversionResponse(RC_Refused, refusal("K" + kField + ": " + error));
+                values[kField] = value;
+            }
+            characteristic.Fields[2202] = type;
+            foreach (KeyValuePair<int, string> value in values) characteristic.Fields[value.Key] = value.Value;
+            return new DoStudyTypeConversionResponse(RC_OK, "");
         }
     }
 }

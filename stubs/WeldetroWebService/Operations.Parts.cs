@@ -428,8 +428,11 @@ namespace WeldetroWebService
             return new GetPartInfoResponse(loadedField(request.Handle, request.FieldNr, request.Part_Nr, 0, 0, out string value), value);
         }
 
+        /// <summary>A K-field of a loaded characteristic; its GUID (2997) is made when first asked, unless its file brought one.</summary>
         public GetCharInfoResponse GetCharInfo(GetCharInfoRequest request)
         {
+            Session s = session(request.Handle);
+            if (request.FieldNr == 2997 && request.Char_Nr > 0 && s != null) loaded(s, request.Part_Nr, request.Char_Nr, 0)?.Fields.TryAdd(2997, Guid.NewGuid().ToString());
             return new GetCharInfoResponse(loadedField(request.Handle, request.FieldNr, request.Part_Nr, request.Char_Nr, 0, out string value), value);
         }
 

@@ -13,7 +13,7 @@ public class DfqUploadTests(ServerFixture server)
         + "K1001 4712\r\nK1002 Flange\r\nK2001/1 1\r\nK2002/1 Bore\r\nK0001/1 20.01\r\nK0004/1 01.03.2024/10:00:00\r\n";
 
     /// <summary>The files zipped and in base64, as the browser sends them.</summary>
-    private static string Zip(params (string name, string text)[] files)
+    internal static string Zip(params (string name, string text)[] files)
     {
         MemoryStream zip = new MemoryStream();
         using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
@@ -28,7 +28,7 @@ public class DfqUploadTests(ServerFixture server)
     }
 
     /// <summary>Sends the text in as many chunks as the order has numbers, in that order.</summary>
-    private static async Task Upload(Browser browser, string fileName, string base64, params int[] order)
+    internal static async Task Upload(Browser browser, string fileName, string base64, params int[] order)
     {
         int size = (base64.Length + order.Length - 1) / order.Length;
         foreach (int nr in order)
