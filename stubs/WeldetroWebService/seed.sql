@@ -159,3 +159,21 @@ INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 49, 'Die Datei# konnte nicht
 INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 44, 'The file# could not be deleted.');
 
 -- RTM and QOP
+-- Daily results of Press 1 (strategy 143) two and three days ago: 90 good (10030), 6 warned (10031) and 4 alarmed (10032)
+-- measurements, 3 nonconforming (10058) of 100 checked (10052).
+INSERT INTO NODERESULTS SELECT 'a1000000-0000-0000-0000-000000000007', 143, 'ACT_DAY', date('now', 'localtime', '-' || d || ' days') || ' 00:00:00',
+  date('now', 'localtime', '-' || (d - 1) || ' days') || ' 00:00:00', f, NULL, v, NULL
+  FROM (SELECT 2 AS d UNION SELECT 3), (SELECT 10030 AS f, 90 AS v UNION SELECT 10031, 6 UNION SELECT 10032, 4 UNION SELECT 10052, 100 UNION SELECT 10058, 3);
+-- Texts of the reporting graphics (INFO_NOSHIFTONFIGURED, DB_ALARMRATE, DB_WARNRATE, DB_ALARM_AND_WARN_RATE, DB_NONCONFORMITY, DB_PROCESSINDEX), kept when another part brings them.
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 3001, 0, 49, 'Keine Schicht konfiguriert');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 3001, 0, 44, 'No shift configured');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3101, 0, 49, 'Alarmrate');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3101, 0, 44, 'Alarm rate');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3201, 0, 49, 'Warnungsrate');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3201, 0, 44, 'Warning rate');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3031, 0, 49, 'Alarm- und Warnungsrate');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 8031, 3031, 0, 44, 'Alarm and warning rate');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 19157, 101, 0, 49, 'Fehleranteil');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 19157, 101, 0, 44, 'Nonconformity');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 5468, 41, 0, 49, 'Prozesskennzahl');
+INSERT OR IGNORE INTO TEXTE VALUES (4, 5468, 41, 0, 44, 'Process index');
