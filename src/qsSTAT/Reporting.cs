@@ -94,7 +94,7 @@ namespace qsSTAT
                     {
                         // On a null result the user gets an info message naming the first unit,
                         // and building the request continues.
-                        hub.client_sendInfoMessage(Connection, "", "", hub.getStaticText().getText(Connection, StaticText.INFO_NOSHIFTONFIGURED + ": " + reportingValues.organizationUnit[0].name), "");
+                        hub.client_sendInfoMessage(Connection, "", "", hub.getStaticText().getText(Connection, StaticText.INFO_NOSHIFTONFIGURED) + ": " + reportingValues.organizationUnit[0].name, "");
                     }
                     break;
 

@@ -159,6 +159,13 @@ namespace qsSTAT
         /// <summary>Starts the product the browser logged in to, with the launch configuration where one is given.</summary>
         private void startApplication(WELDETROConnection Connection, LauncherConfig launcherConfig)
         {
+            // QOP has no product number: it is known by its name.
+            if (Connection.QConfig.name == ITreeFile.FileModuleSourceRtm.QOP)
+            {
+                Connection.qopCycleTime = Startup.Configuration.GetValue<int>("qopCycleTime");
+                getQOP().init(Connection, launcherConfig);
+                return;
+            }
             switch (Connection.QConfig.productNo)
             {
                 // product starts
@@ -335,6 +342,14 @@ namespace qsSTAT
         public void setTreeFile(ITreeFile file)
         {
             getReportingFileTree().setTreeFile(getConnection(), file);
+        }
+
+        // - QOP dashboards
+
+        /// <summary>Shows the template (QOPTemplate JSON) in a cycle: the graphics of its first page's RTM and reporting contents.</summary>
+        public void startQOPTask(string template)
+        {
+            getQOP().startQOPTask(getConnection(), template);
         }
 
         // Operations for the components

@@ -113,7 +113,7 @@ namespace qsSTAT
             try
             {
                 string qopOption = readQOPOption(Connection);
-                hub.client_setApplicationConfig(Connection, Connection.QConfig.getApplicationConfiguration(launcherConfig.shortLink, Connection.applicationOption.filterOptions));
+                hub.client_setApplicationConfig(Connection, Connection.QConfig.getApplicationConfiguration(launcherConfig?.shortLink, Connection.applicationOption.filterOptions));
                 // readQOPOption always returns an empty string, so the QOP explorer is always
                 // opened after the configuration is sent.
                 if (qopOption == "")
@@ -141,7 +141,6 @@ namespace qsSTAT
                 // This creates a fresh cancellation source, so it must run before StartNew
                 // captures Connection.qopCancelToken.
                 initParameter(Connection, template);
-                int i = 0;
                 Connection.QOPTask = System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
 
@@ -200,7 +199,6 @@ namespace qsSTAT
                                 hub.client_errorRecieved(Connection, System.Reflection.MethodBase.GetCurrentMethod().Name, "", e.Message);
                                 Connection.qopCancelSource.Cancel();
                             }
-                            hub.client_sendInfoMessage(Connection, "", "", "test" + (i++), "");
                             letQOPsleep(Connection);
                         }
                     
