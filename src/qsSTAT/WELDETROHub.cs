@@ -174,6 +174,13 @@ namespace qsSTAT
         /// <summary>Starts the product the browser logged in to, with the launch configuration where one is given.</summary>
         private void startApplication(WELDETROConnection Connection, LauncherConfig launcherConfig)
         {
+            // QOP has no product number: it is known by its name.
+            if (Connection.QConfig.name == ITreeFile.FileModuleSourceRtm.QOP)
+            {
+                Connection.qopCycleTime = Startup.Configuration.GetValue<int>("qopCycleTime");
+                getQOP().init(Connection, launcherConfig);
+                return;
+            }
             switch (Connection.QConfig.productNo)
             {
                 // product starts
@@ -451,6 +458,14 @@ namespace qsSTAT
         public void checkShortLinkPreselections()
         {
             getShortLinkUtils().checkShortLinkPreselections(getConnection());
+        }
+
+        // - QOP dashboards
+
+        /// <summary>Shows the template (QOPTemplate JSON) in a cycle: the graphics of its first page's RTM and reporting contents.</summary>
+        public void startQOPTask(string template)
+        {
+            getQOP().startQOPTask(getConnection(), template);
         }
 
         // Operations for the components
