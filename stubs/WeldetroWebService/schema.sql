@@ -33,6 +33,13 @@ CREATE TABLE WERTEVAR (WVTEIL INTEGER NOT NULL, WVMERKMAL INTEGER NOT NULL, WVWE
 CREATE TABLE QUERIES (QUERYNAME TEXT NOT NULL, KFIELD INTEGER NOT NULL, COMPOP INTEGER NOT NULL, CONDITION TEXT NOT NULL);
 
 -- Ribbons, input masks and catalogs
+-- The ribbon's elements under their parents, in order (TAG FileMenu, PolyItem, WedgeItem, Page, ToolBar, Button), of every module
+-- (MODULE 0) or of one; a caption is the text 5|TXTKEY|4|0; a button's function is fGrp|fKey|fSub|fAdd with its functionType. A
+-- button may need loaded data (NEEDSDATA 1) or belong to one graphic (GRAPHKEY).
+CREATE TABLE RIBBON (ELEMID INTEGER PRIMARY KEY, PARENTID INTEGER, MODULE INTEGER NOT NULL, TAG TEXT NOT NULL, TYPE TEXT NOT NULL, NAME TEXT NOT NULL,
+  TXTKEY INTEGER, FGRP INTEGER, FKEY INTEGER, FSUB INTEGER, FADD INTEGER, FUNCTIONTYPE TEXT, NEEDSDATA INTEGER NOT NULL, GRAPHKEY INTEGER NOT NULL);
+-- The service's language numbers (SetLanguage) and the language of the texts.
+CREATE TABLE LANGUAGES (LANGID INTEGER PRIMARY KEY, TXTLANGUAGE INTEGER NOT NULL);
 
 -- Files of the general tree
 -- Folders (NODETYPE 1) and files of the general tree; dates in UTC.

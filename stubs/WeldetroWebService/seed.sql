@@ -140,6 +140,89 @@ INSERT INTO TEXTE VALUES (1, 1041, 201, 0, 49, 'Die Datei ist keine DFQ-Datei');
 INSERT INTO TEXTE VALUES (1, 1041, 201, 0, 44, 'The file is no DFQ file');
 
 -- Ribbons, input masks and catalogs
+-- The file menu, and the page Start with the graphics (the value chart, the XY plot; leaving out outliers only with the value
+-- chart 3100; print, which the program leaves out), the part change, the language (German 4, English 6) and the change to the
+-- other module (10 or 20); the page Administration, which the program leaves out.
+INSERT INTO RIBBON VALUES (1, NULL, 0, 'FileMenu', 'TAdvPolyMenu', 'AdvPolyMenu_File', NULL, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (2, 1, 0, 'PolyItem', 'TImageTextItem', 'ImageTextItem_Open', 19901, 5, 1100, 0, 0, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (3, 1, 0, 'WedgeItem', 'TWedgeItem', 'WedgeItem_Save', 19902, 5, 1300, 0, 0, NULL, 1, 0);
+INSERT INTO RIBBON VALUES (4, 1, 0, 'PolyItem', 'TImageTextItem', 'ImageTextItem_Save', 19903, 5, 1250, 0, 0, NULL, 1, 0);
+INSERT INTO RIBBON VALUES (5, 1, 0, 'PolyItem', 'TImageTextItem', 'ImageTextItem_Exit', 19904, 5, 1900, 0, 0, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (10, NULL, 0, 'Page', 'TAdvPage', 'AdvPolyMenu_Start', 19910, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (11, 10, 0, 'ToolBar', 'TAdvToolBar', 'AdvToolBar_Grafik', 19911, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (12, 11, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Wertverlauf', 19912, 1, 3100, 0, 0, 'MdiGraphic-EachChar', 1, 0);
+INSERT INTO RIBBON VALUES (13, 11, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_XYPlot', 19913, 1, 3600, 1, 0, 'MdiGraphic-EachChar', 1, 0);
+INSERT INTO RIBBON VALUES (14, 11, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_OhneAusreisser', 19914, 5, 302, 1, 0, NULL, 1, 3100);
+INSERT INTO RIBBON VALUES (15, 11, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Auswerten', 19915, 5, 300, 0, 0, 'ExecNoDialog', 1, 0);
+INSERT INTO RIBBON VALUES (16, 11, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Drucken', 19916, 5, 1400, 0, 0, NULL, 1, 0);
+INSERT INTO RIBBON VALUES (20, 10, 0, 'ToolBar', 'TAdvToolBar', 'AdvToolBar_TeilWechsel_2', 19920, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (21, 20, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_T_L1_2', 19921, 3, 31, 11, 0, NULL, 1, 0);
+INSERT INTO RIBBON VALUES (22, 20, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_T_R1_2', 19922, 3, 31, 12, 0, NULL, 1, 0);
+INSERT INTO RIBBON VALUES (25, 10, 0, 'ToolBar', 'TAdvToolBar', 'AdvToolBar_Sprache', 19925, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (26, 25, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Deutsch', 19926, 3, 50, 1, 4, 'ExecNoDialog', 0, 0);
+INSERT INTO RIBBON VALUES (27, 25, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Englisch', 19927, 3, 50, 1, 6, 'ExecNoDialog', 0, 0);
+INSERT INTO RIBBON VALUES (30, 10, 0, 'ToolBar', 'TAdvToolBar', 'AdvToolBar_Modul', 19930, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (31, 30, 20, 'Button', 'TAdvGlowButton', 'AdvGlB_Modulwechsel', 19931, 5, 2010, 0, 0, 'ExecNoDialog', 0, 0);
+INSERT INTO RIBBON VALUES (32, 30, 10, 'Button', 'TAdvGlowButton', 'AdvGlB_Modulwechsel', 19932, 5, 2020, 0, 0, 'ExecNoDialog', 0, 0);
+INSERT INTO RIBBON VALUES (40, NULL, 0, 'Page', 'TAdvPage', 'AdvPolyMenu_Verwaltung', 19940, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (41, 40, 0, 'ToolBar', 'TAdvToolBar', 'AdvToolBar_Benutzer', 19941, NULL, NULL, NULL, NULL, NULL, 0, 0);
+INSERT INTO RIBBON VALUES (42, 41, 0, 'Button', 'TAdvGlowButton', 'AdvGlB_Benutzer', 19942, 5, 8500, 0, 0, 'Dialog', 0, 0);
+INSERT INTO LANGUAGES VALUES (4, 49);
+INSERT INTO LANGUAGES VALUES (6, 44);
+-- Texts of the ribbon (5|199xx|4|0), the file menu (5|19994|4|0), the open writable item (INFO_openDataWritable) and of a
+-- refused language (ERROR_LanguageForbidden).
+INSERT INTO TEXTE VALUES (5, 19901, 4, 0, 49, 'Öffnen');
+INSERT INTO TEXTE VALUES (5, 19901, 4, 0, 44, 'Open');
+INSERT INTO TEXTE VALUES (5, 19902, 4, 0, 49, 'Speichern unter');
+INSERT INTO TEXTE VALUES (5, 19902, 4, 0, 44, 'Save as');
+INSERT INTO TEXTE VALUES (5, 19903, 4, 0, 49, 'Speichern');
+INSERT INTO TEXTE VALUES (5, 19903, 4, 0, 44, 'Save');
+INSERT INTO TEXTE VALUES (5, 19904, 4, 0, 49, 'Beenden');
+INSERT INTO TEXTE VALUES (5, 19904, 4, 0, 44, 'Exit');
+INSERT INTO TEXTE VALUES (5, 19910, 4, 0, 49, 'Start');
+INSERT INTO TEXTE VALUES (5, 19910, 4, 0, 44, 'Start');
+INSERT INTO TEXTE VALUES (5, 19911, 4, 0, 49, 'Grafiken');
+INSERT INTO TEXTE VALUES (5, 19911, 4, 0, 44, 'Graphics');
+INSERT INTO TEXTE VALUES (5, 19912, 4, 0, 49, 'Wertverlauf');
+INSERT INTO TEXTE VALUES (5, 19912, 4, 0, 44, 'Value chart');
+INSERT INTO TEXTE VALUES (5, 19913, 4, 0, 49, 'Korrelationsdiagramm');
+INSERT INTO TEXTE VALUES (5, 19913, 4, 0, 44, 'XY plot');
+INSERT INTO TEXTE VALUES (5, 19914, 4, 0, 49, 'Ohne Ausreißer');
+INSERT INTO TEXTE VALUES (5, 19914, 4, 0, 44, 'Without outliers');
+INSERT INTO TEXTE VALUES (5, 19915, 4, 0, 49, 'Auswerten');
+INSERT INTO TEXTE VALUES (5, 19915, 4, 0, 44, 'Evaluate');
+INSERT INTO TEXTE VALUES (5, 19916, 4, 0, 49, 'Drucken');
+INSERT INTO TEXTE VALUES (5, 19916, 4, 0, 44, 'Print');
+INSERT INTO TEXTE VALUES (5, 19920, 4, 0, 49, 'Teilewechsel');
+INSERT INTO TEXTE VALUES (5, 19920, 4, 0, 44, 'Part change');
+INSERT INTO TEXTE VALUES (5, 19921, 4, 0, 49, 'Voriges Teil');
+INSERT INTO TEXTE VALUES (5, 19921, 4, 0, 44, 'Previous part');
+INSERT INTO TEXTE VALUES (5, 19922, 4, 0, 49, 'Nächstes Teil');
+INSERT INTO TEXTE VALUES (5, 19922, 4, 0, 44, 'Next part');
+INSERT INTO TEXTE VALUES (5, 19925, 4, 0, 49, 'Sprache');
+INSERT INTO TEXTE VALUES (5, 19925, 4, 0, 44, 'Language');
+INSERT INTO TEXTE VALUES (5, 19926, 4, 0, 49, 'Deutsch');
+INSERT INTO TEXTE VALUES (5, 19926, 4, 0, 44, 'German');
+INSERT INTO TEXTE VALUES (5, 19927, 4, 0, 49, 'Englisch');
+INSERT INTO TEXTE VALUES (5, 19927, 4, 0, 44, 'English');
+INSERT INTO TEXTE VALUES (5, 19930, 4, 0, 49, 'Modul');
+INSERT INTO TEXTE VALUES (5, 19930, 4, 0, 44, 'Module');
+INSERT INTO TEXTE VALUES (5, 19931, 4, 0, 49, 'Zu Modul 10');
+INSERT INTO TEXTE VALUES (5, 19931, 4, 0, 44, 'To module 10');
+INSERT INTO TEXTE VALUES (5, 19932, 4, 0, 49, 'Zu Modul 20');
+INSERT INTO TEXTE VALUES (5, 19932, 4, 0, 44, 'To module 20');
+INSERT INTO TEXTE VALUES (5, 19940, 4, 0, 49, 'Verwaltung');
+INSERT INTO TEXTE VALUES (5, 19940, 4, 0, 44, 'Administration');
+INSERT INTO TEXTE VALUES (5, 19941, 4, 0, 49, 'Benutzer');
+INSERT INTO TEXTE VALUES (5, 19941, 4, 0, 44, 'Users');
+INSERT INTO TEXTE VALUES (5, 19942, 4, 0, 49, 'Benutzer verwalten');
+INSERT INTO TEXTE VALUES (5, 19942, 4, 0, 44, 'Manage users');
+INSERT INTO TEXTE VALUES (5, 19994, 4, 0, 49, 'Datei');
+INSERT INTO TEXTE VALUES (5, 19994, 4, 0, 44, 'File');
+INSERT INTO TEXTE VALUES (2, 28250, 21, 0, 49, 'Schreibbar öffnen');
+INSERT INTO TEXTE VALUES (2, 28250, 21, 0, 44, 'Open writable');
+INSERT INTO TEXTE VALUES (1, 7022, 51, 0, 49, 'Diese Sprache ist nicht erlaubt');
+INSERT INTO TEXTE VALUES (1, 7022, 51, 0, 44, 'This language is not allowed');
 
 -- Files of the general tree
 -- The folder of PDF reports with 20 earlier shift reports, one a day, of admin (1) and operator (2).
