@@ -167,21 +167,13 @@ namespace qsSTAT
                     break;
                 case (int)GlobalNames.product.QS_STAT:
                 case (int)GlobalNames.product.SOLARA:
-                    try
+                    if (launcherConfig != null)
                     {
-                        if (launcherConfig != null)
-                        {
-                            getShortLinkUtils().initQsSTATfromShortlink(Connection, launcherConfig);
-                        }
-                        else
-                        {
-                            readAllRibbons();
-                        }
+                        getShortLinkUtils().initQsSTATfromShortlink(Connection, launcherConfig);
                     }
-                    catch (Exception e)
+                    else
                     {
-                        writeError("startApplication", e.Message, Connection);
-                        client_errorRecieved(Connection, "startApplication", e.Message, "");
+                        readAllRibbons();
                     }
                     break;
             }
@@ -317,6 +309,24 @@ namespace qsSTAT
             return getRibbonUtils().readAllRibbons(getConnection());
         }
 
+        /// <summary>The ribbon's buttons that apply to the part, characteristic and graphic shown on the page: {"Attributes":[{"name": …},…]}.</summary>
+        public string readVisibleRibbons(int partNo, int GroupNo, int charNo, int graphicKey, int graphicSubKey, string pageName)
+        {
+            return getRibbonUtils().readVisibleRibbons(getConnection(), partNo, GroupNo, charNo, graphicKey, graphicSubKey, pageName);
+        }
+
+        /// <summary>The buttons whose enabled state changed since the ribbon's buttons were last read ("" for none).</summary>
+        public string readDifferentRibbons(int partNo, int GroupNo, int charNo, int graphicKey, int graphicSubKey, string pageName)
+        {
+            return getRibbonUtils().readDifferentRibbons(getConnection(), partNo, GroupNo, charNo, graphicKey, graphicSubKey, pageName);
+        }
+
+        /// <summary>Runs the function of a ribbon button (its functionType, fGrp, fKey, fSub and fAdd).</summary>
+        public void callRibbonFunction(string functionType, string group, string key, string subKey, string addInfo)
+        {
+            getRibbonUtils().callRibbonFunction(getConnection(), functionType, group, key, subKey, addInfo);
+        }
+
         // - report and template files
 
         /// <summary>The files of one type in the general tree: all, the user's own or the newest.</summary>
@@ -339,13 +349,13 @@ namespace qsSTAT
 
         // Operations for the components
 
-        /// <summary>The ribbon buttons that apply to the loaded data when no graphic is chosen.</summary>
+        /// <summary>Sends the browser function setVisibleRibbons the ribbon buttons that apply to the loaded data when no graphic is chosen.</summary>
         internal void readVisibleRibbons(WELDETROConnection Connection)
         {
-            client_setRibbonPartCharChange(Connection, getRibbonUtils().readVisibleRibbons(Connection, 0, 0, 0, 0, 0, ""));
+            client_callClientFunction(Connection, "setVisibleRibbons", getRibbonUtils().readVisibleRibbons(Connection, 0, 0, 0, 0, 0, ""));
         }
 
-        /// <summary>Switches the service session to another module and sends that module's ribbon.</summary>
+        /// <summary>Switches the service session to another module and reads that module's ribbon (its part/characteristic change buttons go to the browser).</summary>
         internal void changeModuleIntern(WELDETROConnection Connection, int module)
         {
             if (Connection.ws.SetModule(Connection.Handle, module) == 0)
@@ -355,13 +365,18 @@ namespace qsSTAT
             }
         }
 
-        /// <summary>Switches the calling browser's session to another language and translates the cached texts.</summary>
+        /// <summary>Switches the calling browser's session to another language and translates the cached texts; a language the service refuses is answered with an error.</summary>
         internal void setLanguage(int language)
         {
             WELDETROConnection Connection = getConnection();
-            if (Connection.ws.SetLanguage(Connection.Handle, language) == 0)
+            int rc = Connection.ws.SetLanguage(Connection.Handle, language);
+            if (rc == 0)
             {
                 getStaticText().translate(Connection);
+            }
+            else
+            {
+                client_errorRecieved(Connection, "setLanguage", getStaticText().getText(Connection, StaticText.ERROR_LanguageForbidden), "rc: " + rc);
             }
         }
 
