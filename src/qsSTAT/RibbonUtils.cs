@@ -13,7 +13,7 @@ namespace qsSTAT
         private readonly string[] disabledRibbonElements = { "AdvGlB_Mm_U1_2", "AdvGlB_Mm_U3_2", "AdvGlB_Mm_U2_2", "AdvGlB_Mm_O1_2", "AdvGlB_Mm_O3_2", "AdvGlB_Mm_O2_2", "AdvGlB_Mm_L1_2", "AdvGlB_Mm_L3_2", "AdvGlB_Mm_L2_2" , "AdvGlB_Mm_R1_2", "AdvGlB_Mm_R3_2", "AdvGlB_Mm_R2_2", "AdvGlB_T_R1_2", "AdvGlB_T_L1_2" }; // enabled install-Manual (47464) or enabled no item use (46481)
         private readonly string readonlyNotvisibleButtons = "ImageTextItem_Save";           //if readonly mode is active
         private readonly string[] partCharChangeButtons = { "AdvToolBar_TeilWechsel_2", "AdvToolBar_MmWechsel_2", "AdvToolBar_MmWechselY_2" };
-        private static List<XMLButtons> VisibleButtonList = []; // buttons in the order of appearance according to GetRibbonInfo( "Attributes":[{"name"} ... {"name":"}] )
+        private List<XMLButtons> VisibleButtonList = []; // the connection's buttons in the order of appearance according to GetRibbonInfo( "Attributes":[{"name"} ... {"name":"}] )
         private readonly List<XMLButtons> VisibleButtonListNew = [];
         private readonly List<XMLButtons> VisibleButtonListDiff = []; // xmlbuttons
         public RibbonUtils(WELDETROHub weldetroHub)
@@ -275,9 +275,8 @@ namespace qsSTAT
         /// <param name="pageName">current pageName (e.g. AdvPolyMenu_Start)</param>
         public string readVisibleRibbons(WELDETROConnection Connection, int partNo, int GroupNo, int charNo, int graphicKey, int graphicSubKey, string pageName)
         {
-            // VisibleButtonList is static, so this clear and the rebuild below are shared across
-            // all RibbonUtils instances and connections. readDifferentRibbons compares against
-            // whichever call filled it last.
+            // The connection's list is rebuilt here; readDifferentRibbons compares against it.
+            VisibleButtonList = Connection.visibleButtonList;
             VisibleButtonList.Clear();
             long size = 0;
             // ribbons
@@ -372,6 +371,7 @@ namespace qsSTAT
         public string readDifferentRibbons(WELDETROConnection Connection, int partNo, int GroupNo, int charNo, int graphicKey, int graphicSubKey, string pageName)
         {
             string ribbonVisibleButtons = "";
+            VisibleButtonList = Connection.visibleButtonList;
             long size = 0;
             int res = Connection.ws.GetRibbonInfo(Connection.Handle, 0, 5, partNo, GroupNo, charNo, graphicKey, graphicSubKey, pageName, ref size, out string readRibbonInfo);
 
@@ -456,7 +456,7 @@ namespace qsSTAT
                     VisibleButtonList.Clear();
                     // A copy is taken because VisibleButtonListNew is cleared and refilled on the
                     // next call.
-                    VisibleButtonList = VisibleButtonListNew.ToList();
+                    Connection.visibleButtonList = VisibleButtonListNew.ToList();
                 }
                 //garbage collection
                 doc1 = null;

@@ -28,6 +28,8 @@ namespace qsSTAT
         public string actValueDatabase;
         public string actValueDatabaseName;
         public List<string> preSelectionList = new List<string>();
+        /// <summary>The ribbon's buttons in the order of appearance, as readVisibleRibbons or readDifferentRibbons last read them.</summary>
+        public List<XMLButtons> visibleButtonList = new List<XMLButtons>();
 
         // Data loading and DFQ upload
         public CancellationToken loadDataCancelToken;

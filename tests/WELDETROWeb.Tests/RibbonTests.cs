@@ -25,6 +25,16 @@ public class RibbonTests(ServerFixture server)
         return (await DataLoadingTests.StatisticsBrowser(server)).On("setRibbonPartCharChange", typeof(string));
     }
 
+    /// <summary>The buttons of the next visible ribbon the program sends (after loading data).</summary>
+    private static async Task<List<string>> SentVisible(Browser browser)
+    {
+        while (true)
+        {
+            object[] call = await browser.Next("callClientFunction");
+            if ((string)call[0] == "setVisibleRibbons") return Buttons((string)call[1]);
+        }
+    }
+
     private static Task<string> Visible(Browser browser, string method, int graphicKey)
     {
         return browser.Hub.InvokeAsync<string>(method, 0, 0, 0, graphicKey, 0, "AdvPolyMenu_Start");
@@ -47,6 +57,26 @@ public class RibbonTests(ServerFixture server)
         await DataLoadingTests.PartCharList(browser);
         Assert.Equal(["AdvGlB_OhneAusreisser=true"], Buttons(await Visible(browser, "readDifferentRibbons", 3100)));
         Assert.Equal("", await Visible(browser, "readDifferentRibbons", 3100));
+    }
+
+    [Fact]
+    public async Task VisibleButtonsAreThoseOfTheSessionAndItsGraphic()
+    {
+        await using Browser loaded = await RibbonBrowser(server);
+        await loaded.Hub.InvokeAsync("loadDataForShortlink", Load, false);
+        await DataLoadingTests.PartCharList(loaded);
+        List<string> sent = await SentVisible(loaded);
+        Assert.Contains("AdvGlB_Wertverlauf", sent);
+
+        // another session without data reads its ribbon: the first still sees no change
+        await using Browser other = await RibbonBrowser(server);
+        Assert.DoesNotContain("AdvGlB_Wertverlauf", Buttons(await Visible(other, "readVisibleRibbons", 0)));
+        Assert.Equal("", await Visible(loaded, "readDifferentRibbons", 0));
+
+        // the button of the value chart is visible with it and with the program's own graphics (above 12000)
+        Assert.DoesNotContain("AdvGlB_OhneAusreisser", sent);
+        Assert.Contains("AdvGlB_OhneAusreisser", Buttons(await Visible(loaded, "readVisibleRibbons", 3100)));
+        Assert.Contains("AdvGlB_OhneAusreisser", Buttons(await Visible(loaded, "readVisibleRibbons", 12100)));
     }
 
     [Fact]
