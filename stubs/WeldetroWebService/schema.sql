@@ -42,6 +42,13 @@ CREATE TABLE MASKFIELDS (MASKTYPE INTEGER, KFIELDNO INTEGER, CONTROL TEXT NOT NU
 CREATE TABLE KFIELDENTRIES (KFIELDNO INTEGER, ENTRYKEY INTEGER, PRIMARY KEY (KFIELDNO, ENTRYKEY));
 -- Study types (K2202): default and range of their counts (K2205 parts, K2220 operators, K2221 trials, K2222 references).
 CREATE TABLE STUDYTYPES (STUDYTYPE INTEGER, KFIELDNO INTEGER, DEFVALUE INTEGER, MINVALUE INTEGER, MAXVALUE INTEGER, PRIMARY KEY (STUDYTYPE, KFIELDNO));
+-- The ribbon's elements under their parents, in order (TAG FileMenu, PolyItem, WedgeItem, Page, ToolBar, Button), of every module
+-- (MODULE 0) or of one; a caption is the text 5|TXTKEY|4|0; a button's function is fGrp|fKey|fSub|fAdd with its functionType. A
+-- button may need loaded data (NEEDSDATA 1) or belong to one graphic (GRAPHKEY).
+CREATE TABLE RIBBON (ELEMID INTEGER PRIMARY KEY, PARENTID INTEGER, MODULE INTEGER NOT NULL, TAG TEXT NOT NULL, TYPE TEXT NOT NULL, NAME TEXT NOT NULL,
+  TXTKEY INTEGER, FGRP INTEGER, FKEY INTEGER, FSUB INTEGER, FADD INTEGER, FUNCTIONTYPE TEXT, NEEDSDATA INTEGER NOT NULL, GRAPHKEY INTEGER NOT NULL);
+-- The service's language numbers (SetLanguage) and the language of the texts.
+CREATE TABLE LANGUAGES (LANGID INTEGER PRIMARY KEY, TXTLANGUAGE INTEGER NOT NULL);
 
 -- Files of the general tree
 -- Folders (NODETYPE 1) and files of the general tree; dates in UTC.
