@@ -17,8 +17,6 @@ namespace WeldetroWebService
         {
             /// <summary>The graphics (key, subkey) the session has used, with the configuration written for each; null: the standard one.</summary>
             public Dictionary<(int Key, int SubKey), JToken> Graphics = new Dictionary<(int Key, int SubKey), JToken>();
-            /// <summary>The loaded values of each part and characteristic number.</summary>
-            public Dictionary<(int Part, int Char), List<double>> LoadedValues = new Dictionary<(int Part, int Char), List<double>>();
         }
 
         /// <summary>GetGraphicJson's ToDoFlags: read the graphic's configuration, and write it by the graphic's number.</summary>
@@ -69,8 +67,9 @@ namespace WeldetroWebService
             if (s == null) return new GetGraphicAndInfoResponse { Result = RC_NoValidHandle };
             s.Graphics.TryAdd((request.GraphicNr, request.GraphicSubNr), null);
             int part = number(request.PartNr_x), chr = number(request.CharNr_x), first = Math.Max(number(request.ValueNr_x), 1), count = number(request.NrOfValues_x);
-            List<double> values = s.LoadedValues.Where(v => v.Key.Part == part && (chr == 0 || v.Key.Char == chr))
-                .SelectMany(v => v.Value).Skip(first - 1).Take(count > 0 ? count : int.MaxValue).ToList();
+            List<double> values = (s.Loaded.ElementAtOrDefault(part - 1)?.Children ?? new List<Record>()).Where((c, i) => chr == 0 || i == chr - 1)
+                .SelectMany(c => c.Children).Select(v => double.TryParse(v.Fields.GetValueOrDefault(1), NumberStyles.Float, CultureInfo.InvariantCulture, out double x) ? x : double.NaN)
+                .Where(x => !double.IsNaN(x)).Skip(first - 1).Take(count > 0 ? count : int.MaxValue).ToList();
             double min = values.Count > 0 ? values.Min() : 0, max = values.Count > 0 ? values.Max() : 0, mean = values.Count > 0 ? values.Average() : 0;
             string info = JsonConvert.SerializeObject(new { count = values.Count, min, max, mean, values });
             double step = request.Width / (double)Math.Max(values.Count - 1, 1), scale = max > min ? request.Height / (max - min) : 0;

@@ -177,7 +177,7 @@ namespace WeldetroWebService
 
         /// <summary>
         /// The records a filter keeps. A value-count filter (k_r_key 3) and the keyword "LAST n VALUES" keep the
-        /// last n; any other compares the K-field of the record's context with the condition.
+        /// last n (0: all); any other compares the K-field of the record's context with the condition.
         /// </summary>
         private static List<Record> apply(FilterDefinition filter, List<Record> records, Func<Record, Record[]> context)
         {
@@ -191,7 +191,7 @@ namespace WeldetroWebService
             if (filter.KrKey == 3 || last.Success)
             {
                 int count = int.Parse(filter.KrKey == 3 ? filter.Condition : last.Groups[1].Value);
-                return records.Skip(Math.Max(0, records.Count - count)).ToList();
+                return count > 0 ? records.Skip(Math.Max(0, records.Count - count)).ToList() : records;
             }
             return records.Where(r => matches(context(r)[level(filter.KField)]?.Fields.GetValueOrDefault(filter.KField), filter.Condition, filter.CompOp)).ToList();
         }

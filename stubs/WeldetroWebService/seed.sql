@@ -159,3 +159,50 @@ INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 49, 'Die Datei# konnte nicht
 INSERT OR IGNORE INTO TEXTE VALUES (2, 19186, 2, 0, 44, 'The file# could not be deleted.');
 
 -- RTM and QOP
+-- RTM: robot cells 1 (14) and 2 (15) in the machine catalog, their newest alarms naming the parts they make (4701 Bracket,
+-- 4702 Lever), the values of the last hours in cavities 1 and 2 (the cavity catalog of K0007, 4250), the drawing of the
+-- bracket (K1046) with the sketch positions of its characteristics (K2244, K2245), the preselection of the robot cells,
+-- the graphics RTM offers (configuration kind 4), the folder of RTM templates and the texts.
+ALTER TABLE TEIL ADD COLUMN K1046 TEXT;
+ALTER TABLE MERKMAL ADD COLUMN K2244 INTEGER;
+ALTER TABLE MERKMAL ADD COLUMN K2245 INTEGER;
+INSERT INTO CATALOGENTRY VALUES (4060, 0, 14, 'M-04', 'Robot cell 1', '', '', '', '', '', '', 0);
+INSERT INTO CATALOGENTRY VALUES (4060, 0, 15, 'M-05', 'Robot cell 2', '', '', '', '', '', '', 0);
+INSERT INTO CATALOGENTRY VALUES (4250, 0, 1, '1', 'Cavity 1', '', '', '', '', '', '', 0);
+INSERT INTO CATALOGENTRY VALUES (4250, 0, 2, '2', 'Cavity 2', '', '', '', '', '', '', 0);
+INSERT INTO ALARM_VALUES VALUES (9, 4, 401, 14, datetime('now', 'localtime', '-20 minutes'), 16, 0, 0, 0);
+INSERT INTO ALARM_VALUES VALUES (10, 5, 501, 15, datetime('now', 'localtime', '-30 minutes'), 16, 0, 0, 0);
+INSERT INTO TEIL (TETEIL, K1001, TEBEZEICH, K1046) VALUES (4, '4701', 'Bracket', 'bracket.svg');
+INSERT INTO TEIL (TETEIL, K1001, TEBEZEICH) VALUES (5, '4702', 'Lever');
+INSERT INTO MERKMAL VALUES (401, 4, '1', 'Height', 12, 11.9, 12.1, 120, 40);
+INSERT INTO MERKMAL VALUES (402, 4, '2', 'Gap', 1.5, 1.4, 1.6, 60, 90);
+INSERT INTO MERKMAL (MEMERKMAL, METEIL, K2001, K2002, K2101, K2110, K2111) VALUES (501, 5, '1', 'Angle', 45, 44.5, 45.5);
+INSERT INTO WERTEVAR VALUES (4, 401, 12.02, 0, datetime('now', 'localtime', '-3 hours'), 'R1', 1, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 401, 11.98, 0, datetime('now', 'localtime', '-2 hours'), 'R1', 2, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 401, 12.05, 0, datetime('now', 'localtime', '-1 hours'), 'R1', 1, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 401, 12.15, 0, datetime('now', 'localtime', '-20 minutes'), 'R1', 2, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 402, 1.52, 0, datetime('now', 'localtime', '-3 hours'), 'R1', 1, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 402, 1.49, 0, datetime('now', 'localtime', '-2 hours'), 'R1', 2, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 402, 1.55, 0, datetime('now', 'localtime', '-1 hours'), 'R1', 1, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (4, 402, 1.58, 0, datetime('now', 'localtime', '-20 minutes'), 'R1', 2, 'Miller', 14);
+INSERT INTO WERTEVAR VALUES (5, 501, 45.1, 0, datetime('now', 'localtime', '-2 hours'), 'R2', 1, 'Smith', 15);
+INSERT INTO WERTEVAR VALUES (5, 501, 44.9, 0, datetime('now', 'localtime', '-1 hours'), 'R2', 1, 'Smith', 15);
+INSERT INTO WERTEVAR VALUES (5, 501, 45.3, 0, datetime('now', 'localtime', '-30 minutes'), 'R2', 1, 'Smith', 15);
+INSERT INTO QUERIES VALUES ('Robot cells', 10, 2, '14');
+INSERT INTO CONFIGSTRINGS VALUES (4, 0, 0, 0, 0, 0, '', '[{"graphicKey":3100,"graphicSubkey":1,"name":"Value chart"},{"graphicKey":3200,"graphicSubkey":1,"name":"Histogram"},{"graphicKey":7810,"graphicSubkey":1,"name":"Part sketch"}]');
+INSERT INTO GTREE VALUES ('{5D3A1C20-7B4E-4F0A-9C61-000000000002}', '{00000000-0000-0000-0000-000000000000}', 1, 'RtmTemplates', 'RtmTemplates', -1, 1,
+  'public', 'public', 'public', NULL, NULL, '2024-03-01 06:00:00', '2024-03-01 06:00:00');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 201, 0, 49, 'Kein Teil für die Maschine gefunden');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 201, 0, 44, 'No part found for the machine');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 1201, 0, 49, 'Keine Maschine mit dieser Nummer gefunden');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 6189, 1201, 0, 44, 'No machine found for the id');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1768, 5001, 0, 49, 'Weder Maschine noch Daten konfiguriert');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1768, 5001, 0, 44, 'No machine and no data configured');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1011, 0, 49, 'Wie viele Werte sollen geladen werden?');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1011, 0, 44, 'How many values should be loaded?');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1121, 0, 49, 'Höchstens ### Werte');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1121, 0, 44, 'At most ### values');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1101, 0, 49, 'Die Statistik braucht mindestens ### Werte');
+INSERT OR IGNORE INTO TEXTE VALUES (1, 1764, 1101, 0, 44, 'The statistics need at least ### values');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 23397, 211, 0, 49, 'Startdatum');
+INSERT OR IGNORE INTO TEXTE VALUES (2, 23397, 211, 0, 44, 'Start date');
