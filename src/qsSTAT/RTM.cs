@@ -24,7 +24,6 @@ namespace qsSTAT
         string partId = "";
         string XmlpcList = "";
         int rc = 0;
-        bool resetMachineId = false;
         int taskErrorCount = 0;
         /// <summary>
         /// After this many consecutive failed cycles, the monitoring task stops and the wizard is
@@ -149,12 +148,12 @@ namespace qsSTAT
             // Cleared every pass so that the part is looked up again for the machine. This is how
             // a new part on the same machine is detected.
             Connection.rtmOptionHelper.rtmConfiguration.data.machineItemForShortlink = "";
-            // resetMachineId is set elsewhere to drop the machine id passed in at start, so the
-            // configured machine id applies again.
-            if (resetMachineId == true)
+            // resetMachineId is set when a new configuration is saved, to drop the machine id
+            // passed in at start, so the configured machine id applies again.
+            if (Connection.rtmOptionHelper.resetMachineId == true)
             {
                 incomingMachineId = "";
-                resetMachineId = false;
+                Connection.rtmOptionHelper.resetMachineId = false;
             }
             
             if (!string.IsNullOrEmpty(incomingMachineId))
@@ -289,6 +288,16 @@ namespace qsSTAT
             System.Threading.Thread.Sleep(wt*1000);
             taskErrorCount++;
         }
+
+        // The page advances after each pass, and wraps to 0 after the last page.
+        if (Connection.rtmOptionHelper.activePage < amountPages - 1)
+        {
+            Connection.rtmOptionHelper.activePage++;
+        }
+        else
+        {
+            Connection.rtmOptionHelper.activePage = 0;
+        }
     } // end while
 
     // Only an invalid handle is reported as a task error to the client, with the start arguments
@@ -297,16 +306,6 @@ namespace qsSTAT
     {
         Connection.rtmCancelSource.Cancel();
         hub.client_RTMTaskError(Connection, rc == WELDETROLog.RC_NoValidHandle, partXMLlist, incomingMachineId);
-    }
-
-    // The page advances once, after the loop ends, and wraps to 0 after the last page.
-    if (Connection.rtmOptionHelper.activePage < amountPages - 1)
-    {
-        Connection.rtmOptionHelper.activePage++;
-    }
-    else
-    {
-        Connection.rtmOptionHelper.activePage = 0;
     }
 
 }, Connection.rtmCancelToken);

@@ -531,13 +531,13 @@ namespace qsSTAT
                 if (!Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].noNewMeasurement || Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].characteristicTypeView == RTMWizardCharacteristicsTypeView.ROTATIVE)
                 {
                     // Blocks this thread, checking every 500 ms, until the client has reported its
-                    // graphic sizes; if the sizes are never set, it never returns.
-                    while (!Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].graphicSizesSet)
+                    // graphic sizes or the monitoring is cancelled.
+                    while (!Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].graphicSizesSet && !Connection.rtmCancelToken.IsCancellationRequested)
                     {
                         System.Threading.Thread.Sleep(500);
                     }
 
-                    // Always true after the loop.
+                    // False only when cancelled while waiting.
                     if (Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].graphicSizesSet)
                     {
                         hub.getRTMLayout().buildLayout(Connection, xmldata);

@@ -38,17 +38,23 @@ namespace qsSTAT
         public List<string> cavityIdList { get; set; }
         public int queryHandle { get; set; }
         /// <summary>
-        /// 1-based position of the part and of the first characteristic shown.
+        /// 1-based position of the part and of the first characteristic shown; a page starts with
+        /// the first, also one of a configuration applied while monitoring runs.
         /// </summary>
-        public int rotateMarkerPart { get; set; }
-        public int rotateMarkerChar { get; set; }
+        public int rotateMarkerPart { get; set; } = 1;
+        public int rotateMarkerChar { get; set; } = 1;
         public int charAmountTotal { get; set; }
         public int charAmountPerPageRotativ { get; set; }
         public bool charMaxCountReached { get; set; }
         public DateTime timeLastMeasurement { get; set; }
         public bool noNewMeasurement { get; set; }
+        /// <summary>
+        /// Whether the browser has reported the sizes of the page's graphics: one of its part area
+        /// and one of its characteristic area (RTMLayout.setRTMGraphicSizes).
+        /// </summary>
         public bool graphicSizesSet { get; set; }
         public RTMGraphicSize partGraphicSize { get; set; }
+        public RTMGraphicSize charGraphicSize { get; set; }
         public List<RTMSortingElement> rtmCharAlarmstatusList { get; set; }
     }
 
@@ -61,6 +67,10 @@ namespace qsSTAT
         public int height { get; set; }
     }
 
+    /// <summary>
+    /// A cavity (K0007) of the service's catalog: the query of its values and, for the cavity area,
+    /// the part, its name and the evaluation of its last values (RTMCavity).
+    /// </summary>
     public class CavityInfo
     {
         public int id { get; set; }
@@ -72,10 +82,12 @@ namespace qsSTAT
     public class CavityInfoData
     {
         public int partNo { get; set; }
+        public string name { get; set; }
     }
 
     public class CavityInfoInformations
     {
+        /// <summary>0: no values, 1: the last values within the tolerance, 2: one outside.</summary>
         public int evaluation { get; set; }
     }
 
@@ -216,11 +228,14 @@ namespace qsSTAT
     }
 
     /// <summary>
-    /// An entry of the list of RTM graphics sent to the browser (RTM.rtmGraphics). No member is read
-    /// by the back end.
+    /// An entry of the list of RTM graphics sent to the browser (RTM.rtmGraphics), as the service
+    /// keeps it. No member is read by the back end.
     /// </summary>
     public class RTMGraphics
     {
+        public int graphicKey { get; set; }
+        public int graphicSubkey { get; set; }
+        public string name { get; set; }
     }
 
     /// <summary>

@@ -42,6 +42,8 @@ namespace qsSTAT
 
         /// <summary>The connection id of the browser whose call made this hub object.</summary>
         private string callerId;
+        /// <summary>Its address, kept with the id for the background tasks, which outlive the call's context.</summary>
+        private string callerAddress;
         private StaticText staticText;
         private WELDETROLog weldetroLog;
         private Filter filter;
@@ -112,6 +114,7 @@ namespace qsSTAT
         private WELDETROConnection getConnection()
         {
             callerId ??= Context.ConnectionId;
+            callerAddress ??= Context.GetHttpContext()?.Connection.RemoteIpAddress?.ToString() ?? "";
             connections.TryGetValue(callerId, out WELDETROConnection Connection);
             return Connection;
         }
@@ -165,6 +168,9 @@ namespace qsSTAT
                 case (int)GlobalNames.product.PLANTVIEWER:
                     getPlantViewer().init(Connection, launcherConfig);
                     break;
+                case (int)GlobalNames.product.RTM:
+                    getRTM().init(Connection, launcherConfig);
+                    break;
                 case (int)GlobalNames.product.QS_STAT:
                 case (int)GlobalNames.product.SOLARA:
                     try
@@ -192,7 +198,7 @@ namespace qsSTAT
         {
             Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
             int rc = Connection.ws.WebConnect(Connection.ModuleKey, Connection.langKey, Connection.User, Connection.Passwort,
-                Context?.GetHttpContext()?.Connection.RemoteIpAddress?.ToString() ?? "", out int handle);
+                callerAddress, out int handle);
             Connection.Handle = handle;
             return rc;
         }
@@ -337,6 +343,44 @@ namespace qsSTAT
             getReportingFileTree().setTreeFile(getConnection(), file);
         }
 
+        // - real-time monitoring
+
+        /// <summary>The wizard's save and start: stores the RTM configuration (JSON) and starts monitoring with it when none runs.</summary>
+        public void updateRTMOption(string newRtmOption)
+        {
+            getRTMConfigurationHandler().updateRTMOption(getConnection(), newRtmOption);
+        }
+
+        /// <summary>Sends the graphics RTM offers.</summary>
+        public void readRTMGraphics()
+        {
+            getRTMConfigurationHandler().readRTMGraphics(getConnection());
+        }
+
+        /// <summary>Applies the RTM configuration (JSON; "" the stored one) and starts monitoring when none runs, on a part list or machine id where given.</summary>
+        public void startMonitoring(string partXMLlist, string incomingMachineId, string options)
+        {
+            getRTM().startMonitoring(getConnection(), partXMLlist, incomingMachineId, options);
+        }
+
+        /// <summary>The browser's sizes in pixels of a graphic of the part area and of the characteristic area of a template page.</summary>
+        public void setRTMGraphicSizes(string pageId, int partWidth, int partHeight, int charWidth, int charHeight)
+        {
+            getRTMLayout().setRTMGraphicSizes(getConnection(), pageId, partWidth, partHeight, charWidth, charHeight);
+        }
+
+        /// <summary>Sends the graphics of the part area again, from the given value number on.</summary>
+        public void getRTMGraphicForValue(int partGraphicKey, int partGraphicSubKey, int valueNr)
+        {
+            getRTM().getRTMGraphicForValue(getConnection(), partGraphicKey, partGraphicSubKey, valueNr);
+        }
+
+        /// <summary>Opens the statistics application on what RTM monitors: asks for the value count ("") or sends the link for a count or "time", from the date/time given.</summary>
+        public void openQsSTATFromRTM(string valueCount, string dateTime)
+        {
+            getRTMDataLoader().openQsSTATFromRTM(getConnection(), valueCount, dateTime);
+        }
+
         // Operations for the components
 
         /// <summary>The ribbon buttons that apply to the loaded data when no graphic is chosen.</summary>
@@ -392,6 +436,12 @@ namespace qsSTAT
             if (Connection.ws.GetGlobalInfo(Connection.Handle, 0, 0, 300, out _) == WELDETROLog.RC_NoValidHandle)
             {
                 webConnect(Connection);
+                // The monitoring's queries went with the old session.
+                Connection.cavityList.ForEach(cavity => cavity.queryHandle = 0);
+                if (Connection.rtmOptionHelper != null)
+                {
+                    RTM.deleteRTMQueryHandler(Connection);
+                }
             }
         }
 
@@ -507,9 +557,9 @@ namespace qsSTAT
             client(Connection).SendAsync("sendGraphicAmount", amount, partGraphic);
         }
 
-        internal void client_sendRTMGraphic(WELDETROConnection Connection, int graphicKey, int graphicSubKey, int partNr, int charNr, string graphic, double value, int position)
+        internal void client_sendRTMGraphic(WELDETROConnection Connection, int partNr, int charNr, int graphicKey, int graphicSubKey, string graphic, double value, int graphicType)
         {
-            client(Connection).SendAsync("sendRTMGraphic", graphicKey, graphicSubKey, partNr, charNr, graphic, value, position);
+            client(Connection).SendAsync("sendRTMGraphic", partNr, charNr, graphicKey, graphicSubKey, graphic, value, graphicType);
         }
 
         internal void client_sendTemplate(WELDETROConnection Connection, string template)
