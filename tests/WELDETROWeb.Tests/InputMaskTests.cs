@@ -79,7 +79,7 @@ public class InputMaskTests(ServerFixture server)
     {
         await using Browser browser = await MaskBrowser(server);
         await browser.Hub.InvokeAsync("getCatalogForKfield", 10, "machine");
-        Assert.Equal(new object[] { 10, new[] { new[] { "11", "Press 1" }, new[] { "12", "Press 2" }, new[] { "13", "Lathe" } }, "machine" }, await browser.Next("setCatalogForKfield"));
+        Assert.Equal(new object[] { 10, new[] { new[] { "11", "Press 1" }, new[] { "12", "Press 2" }, new[] { "13", "Lathe" }, new[] { "14", "Robot cell 1" }, new[] { "15", "Robot cell 2" } }, "machine" }, await browser.Next("setCatalogForKfield"));
         await browser.Hub.InvokeAsync("getCatalogForKfield", 2005, "class");
         Assert.Equal(["1", "little important", "5|12005|101|0"], ((string[][])(await browser.Next("setCatalogForKfield"))[1])[0]);
         await browser.Hub.InvokeAsync("getCatalogForKfield", 2001, "number");
