@@ -186,7 +186,6 @@ namespace qsSTAT
             }
             switch (Connection.QConfig.productNo)
             {
-                // product starts
                 case (int)GlobalNames.product.PLANTVIEWER:
                     // With a shortlink the plant viewer starts through it (initPLVfromShortlink runs init).
                     if (launcherConfig?.shortLink != null) getShortLinkUtils().loadShortlink(Connection, launcherConfig, Connection.QConfig.productNo);
