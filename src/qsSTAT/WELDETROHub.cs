@@ -198,7 +198,7 @@ namespace qsSTAT
                 case (int)GlobalNames.product.SOLARA:
                     if (launcherConfig != null)
                     {
-                        getShortLinkUtils().initQsSTATfromShortlink(Connection, launcherConfig);
+                        getShortLinkUtils().loadShortlink(Connection, launcherConfig, Connection.QConfig.productNo);
                     }
                     else
                     {
