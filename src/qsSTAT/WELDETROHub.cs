@@ -154,6 +154,7 @@ namespace qsSTAT
             int rc;
             try
             {
+                if (!serviceVersionFits(Connection)) return false;
                 rc = webConnect(Connection);
             }
             catch (Exception e)
@@ -208,10 +209,25 @@ namespace qsSTAT
             }
         }
 
-        /// <summary>A new service client on the configured address and a new server session for the connection's user.</summary>
-        private int webConnect(WELDETROConnection Connection)
+        /// <summary>
+        /// Reads the service's version on a new service client, before any session, and checks it against
+        /// minVersionNr; an older service is refused with both versions.
+        /// </summary>
+        private bool serviceVersionFits(WELDETROConnection Connection)
         {
             Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
+            Connection.ws.GetVersion(0, out string version);
+            if (getUtils().checkVersionCompatibility(version)) return true;
+            client_errorWithoutConnection(System.Reflection.MethodBase.GetCurrentMethod().Name, getStaticText().getStaticText(StaticText.ERROR_VersionIncompability) + version
+                + ", " + getStaticText().getStaticText(StaticText.INFO_VersionNeeded) + ": " + minVersionNr, "");
+            return false;
+        }
+
+        /// <summary>A new server session for the connection's user, on a new service client unless the connection's client is open.</summary>
+        private int webConnect(WELDETROConnection Connection)
+        {
+            if (Connection.ws?.State != System.ServiceModel.CommunicationState.Opened)
+                Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
             int rc = Connection.ws.WebConnect(Connection.ModuleKey, Connection.langKey, Connection.User, Connection.Passwort,
                 callerAddress, out int handle);
             Connection.Handle = handle;

@@ -19,6 +19,8 @@ namespace WeldetroWebService
         public const int RC_NoValidHandle = 8;
 
         private readonly Store store;
+        /// <summary>The version this service answers GetVersion with (the setting Version).</summary>
+        public string Version = "15.0.1.1";
         public readonly ConcurrentDictionary<int, Session> sessions = new ConcurrentDictionary<int, Session>();
         private int lastHandle;
         /// <summary>The last handle given to a filter, query or statement of any session.</summary>
@@ -43,6 +45,12 @@ namespace WeldetroWebService
         {
             sessions.TryGetValue(handle, out Session found);
             return found;
+        }
+
+        /// <summary>The service's version; it takes no handle.</summary>
+        public GetVersionResponse GetVersion(GetVersionRequest request)
+        {
+            return new GetVersionResponse(RC_OK, Version);
         }
 
         public WebConnectResponse WebConnect(WebConnectRequest request)

@@ -28,8 +28,8 @@ namespace WeldetroWebService
         }
 
         /// <summary>
-        /// Settings: Urls (default http://127.0.0.1:5081) and Database, the SQLite file made anew
-        /// at each start (default in the temp folder).
+        /// Settings: Urls (default http://127.0.0.1:5081), Database, the SQLite file made anew
+        /// at each start (default in the temp folder), and Version, the service's version.
         /// </summary>
         public static WebApplication Build(string[] args)
         {
@@ -37,6 +37,7 @@ namespace WeldetroWebService
             if (builder.Configuration["Urls"] == null) builder.WebHost.UseUrls("http://127.0.0.1:5081");
             Store store = new Store(builder.Configuration["Database"] ?? Path.Combine(Path.GetTempPath(), "weldetro-standin.db"));
             Operations operations = new Operations(store);
+            operations.Version = builder.Configuration["Version"] ?? operations.Version;
             builder.Services.AddSingleton(operations);
             WebApplication app = builder.Build();
             app.MapPost("/soap/IWeldetro_Web_Service", context => Answer(context, operations));

@@ -19,4 +19,21 @@ public class LoginTests(ServerFixture server)
         object[] message = await browser.Next("errorWithoutConnection");
         Assert.Equal("Login error. Please check your password.", message[1]);
     }
+
+    [Fact]
+    public async Task ServiceOlderThanMinVersionIsRefusedWithBothVersions()
+    {
+        server.Service.Version = "14.9.9";
+        try
+        {
+            await using Browser browser = (await server.Connect()).On("errorWithoutConnection", typeof(string), typeof(string), typeof(string));
+            Assert.False(await browser.Hub.InvokeAsync<bool>("login", new qsSTAT.StartParameter { user = "admin", passwort = "admin", language = "EN", applicationConfigurationJson = "{}" }));
+            object[] message = await browser.Next("errorWithoutConnection");
+            Assert.Equal("WebService-Version - Incompatibility: actual Version: 14.9.9, needed Version: 15.0.0", message[1]);
+        }
+        finally
+        {
+            server.Service.Version = "15.0.1.1";
+        }
+    }
 }
