@@ -737,7 +737,7 @@ namespace qsSTAT
             return null;
 
         }
-        public void checkShortLinkPreselections(WELDETROConnection Connection)
+        public ShortLinkPreselection checkShortLinkPreselections(WELDETROConnection Connection)
         {
             ShortLinkPreselection shortLinkpreselection = new ShortLinkPreselection();
             hub.getUtils().readPreselection(Connection);
@@ -765,7 +765,7 @@ namespace qsSTAT
                     break;
 
             }
-
+            return shortLinkpreselection;
         }
 
         /// <summary>

@@ -485,10 +485,10 @@ namespace qsSTAT
             return getShortLinkUtils().getStartApplicationShortLink(getConnection());
         }
 
-        /// <summary>Reads the preselections of the session's module.</summary>
-        public void checkShortLinkPreselections()
+        /// <summary>The preselections of the session's module, offered for a shortlink.</summary>
+        public ShortLinkPreselection checkShortLinkPreselections()
         {
-            getShortLinkUtils().checkShortLinkPreselections(getConnection());
+            return getShortLinkUtils().checkShortLinkPreselections(getConnection());
         }
 
         // - QOP dashboards

@@ -72,15 +72,20 @@ public class ShortLinkTests(ServerFixture server)
         JObject config = JObject.Parse(new Utils(null).decompressConfig(token));
         Assert.Equal(["Hall view", "admin", "admin"], new[] { (string)config["shortLink"]["name"], (string)config["user"], new ConfigurationSettings(null).Crypto((string)config["pwd"], true) });
 
-        await browser.Hub.InvokeAsync("checkShortLinkPreselections");
-        Assert.Equal(["Flanges and housings", "Machine 8", "Robot cells"], WELDETROHub.connections[browser.Hub.ConnectionId].preSelectionList);
-
         // the link's config logs the plant viewer in with the shortlink: its template comes as tree file
         await using Browser launched = Listen(await server.Connect());
         Assert.True(await launched.Hub.InvokeAsync<bool>("login", new StartParameter { language = "EN", loginToken = token, applicationConfigurationJson = PlantViewer }));
         Assert.Equal("Hall view", (string)JObject.Parse((string)(await launched.Next("setApplicationConfig"))[0])["shortLink"]["name"]);
         await launched.Next("goToPLVLevel");
         Assert.Equal("{\"page\":\"hall\"}", ((ITreeFile)(await launched.Next("getTreeFile"))[0]).data);
+    }
+
+    [Fact]
+    public async Task PreselectionsOfTheSessionsModuleAreAnswered()
+    {
+        await using Browser browser = await server.Login("{\"productNo\":241,\"modulNr\":20}");
+        ShortLinkPreselection preselection = await browser.Hub.InvokeAsync<ShortLinkPreselection>("checkShortLinkPreselections");
+        Assert.Equal(["Flanges and housings", "Machine 8", "Robot cells"], preselection.solaraPreselection);
     }
 
     [Fact]
