@@ -663,9 +663,9 @@ namespace qsSTAT
             client(Connection).SendAsync("existsTreeFileName", file, exists);
         }
 
-        internal void client_getGraphic(WELDETROConnection Connection, string grID, string graphic, string info, int[] size, int graphicNr, int graphicSubNr)
+        internal void client_getGraphic(WELDETROConnection Connection, string graphic, string grID, string info, int[] size, int graphicNr, int graphicSubNr)
         {
-            client(Connection).SendAsync("getGraphic", grID, graphic, info, size, graphicNr, graphicSubNr);
+            client(Connection).SendAsync("getGraphic", graphic, grID, info, size, graphicNr, graphicSubNr);
         }
 
         internal void client_getTreeFile(WELDETROConnection Connection, ITreeFile file)

@@ -206,19 +206,21 @@ namespace WeldetroWebService
         /// <summary>
         /// Converts the loaded characteristic at the position ({"partNr":…,"charNr":…}) to fields.destinationStudyType
         /// (SolaraTypeIdFields JSON): its K2202 becomes that type and its counts those sent, or the type's defaults with
-        /// usePresettedKFields. A count outside the type's range is refused, and nothing is changed.
+        /// usePresettedKFields. Every refusal (an unknown handle, a position not loaded, an unknown type, a count outside the
+        /// type's range) answers RC_Refused with its reason, as the program reads only a negative code as a refusal; nothing is changed.
         /// </summary>
         public DoStudyTypeConversionResponse DoStudyTypeConversion(DoStudyTypeConversionRequest request)
         {
             Session s = session(request.Handle);
-            if (s == null) return new DoStudyTypeConversionResponse(RC_NoValidHandle, "");
+            if (s == null) return new DoStudyTypeConversionResponse(RC_Refused, refusal("Unknown handle"));
             JObject conversion = json(request.ConversionParamsAsJson), position = json(request.ConversionPositionAsJson);
-            if (conversion?["fields"] == null || position == null) return new DoStudyTypeConversionResponse(RC_Error, "");
+            if (conversion?["fields"] == null || position == null) return new DoStudyTypeConversionResponse(RC_Refused, refusal("No conversion or position"));
             JToken fields = conversion["fields"];
             string type = (string)fields["destinationStudyType"];
             Record characteristic = loaded(s, (int?)position["partNr"] ?? 0, (int?)position["charNr"] ?? 0, 0);
             List<object[]> counts = studyType(type);
-            if (characteristic == null || counts.Count == 0) return new DoStudyTypeConversionResponse(RC_NoElement, "");
+            if (characteristic == null) return new DoStudyTypeConversionResponse(RC_Refused, refusal("Position not loaded: " + position.ToString(Formatting.None)));
+            if (counts.Count == 0) return new DoStudyTypeConversionResponse(RC_Refused, refusal("Unknown study type " + type));
             Dictionary<int, string> values = new Dictionary<int, string>();
             foreach (object[] count in counts)
             {
