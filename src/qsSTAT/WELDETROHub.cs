@@ -209,13 +209,19 @@ namespace qsSTAT
             }
         }
 
+        /// <summary>A new service client on the configured address.</summary>
+        private static Weldetro_Web_ServiceClient serviceClient()
+        {
+            return new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
+        }
+
         /// <summary>
         /// Reads the service's version on a new service client, before any session, and checks it against
         /// minVersionNr; an older service is refused with both versions.
         /// </summary>
         private bool serviceVersionFits(WELDETROConnection Connection)
         {
-            Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
+            Connection.ws = serviceClient();
             Connection.ws.GetVersion(0, out string version);
             if (getUtils().checkVersionCompatibility(version)) return true;
             client_errorWithoutConnection(System.Reflection.MethodBase.GetCurrentMethod().Name, getStaticText().getStaticText(StaticText.ERROR_VersionIncompability) + version
@@ -227,7 +233,7 @@ namespace qsSTAT
         private int webConnect(WELDETROConnection Connection)
         {
             if (Connection.ws?.State != System.ServiceModel.CommunicationState.Opened)
-                Connection.ws = new Weldetro_Web_ServiceClient(Weldetro_Web_ServiceClient.EndpointConfiguration.IWeldetro_Web_ServicePort, Startup.Configuration["WebServiceAddress"]).SerializePerOperation();
+                Connection.ws = serviceClient();
             int rc = Connection.ws.WebConnect(Connection.ModuleKey, Connection.langKey, Connection.User, Connection.Passwort,
                 callerAddress, out int handle);
             Connection.Handle = handle;
