@@ -23,6 +23,7 @@ public class LoginTests(ServerFixture server)
     [Fact]
     public async Task ServiceOlderThanMinVersionIsRefusedWithBothVersions()
     {
+        string serviceVersion = server.Service.Version;
         server.Service.Version = "14.9.9";
         try
         {
@@ -33,7 +34,7 @@ public class LoginTests(ServerFixture server)
         }
         finally
         {
-            server.Service.Version = "15.0.1.1";
+            server.Service.Version = serviceVersion;
         }
     }
 }
