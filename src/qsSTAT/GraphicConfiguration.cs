@@ -15,7 +15,8 @@ namespace qsSTAT
 
 
         /// <summary>
-        /// Returns an empty string on every path, including when any step throws. The engine's
+        /// Returns the engine's error text, or its return code, when the engine call reports a failure, and an empty
+        /// string on every other path, including when any step throws. The engine's
         /// output in GraphicConfigAllText is not passed back to the caller.
         /// </summary>
         public string setGraphicConfig(WELDETROConnection Connection, double Width, double Height, string GraphicConfigAllText, string ConfigJson, int grKey, int grSubkey, int outFormat, bool save = true)
@@ -69,7 +70,7 @@ namespace qsSTAT
                 string GraphicConfigAllText1 = "";
                 string error;
                 int wsret = Connection.ws.GetGraphicJson(Connection.Handle, GraphicInitRecord, GraphicConfigAllText1, out error, out GraphicConfigAllText, out string graphicInfo);
-                return "";
+                return wsret != 0 ? (String.IsNullOrEmpty(graphicInfo) ? wsret.ToString() : graphicInfo) : "";
             }
             catch (Exception)
             {

@@ -28,6 +28,10 @@ public class GraphicConfigurationTests(ServerFixture server)
         Aufteilung_ini_rec read = await SetAndGet(browser, config, 5101);
         config.ZeitOffset = read.ZeitOffset;
         Assert.Equivalent(config, read, true);
+
+        // a save the service refuses answers its return code
+        server.Service.sessions.TryRemove(WELDETROHub.connections[browser.Hub.ConnectionId].Handle, out _);
+        Assert.Equal(WELDETROLog.RC_NoValidHandle.ToString(), await browser.Hub.InvokeAsync<string>("setGraphicConfig", 400d, 300d, GraphicOutput, "{}", 5102, 1, 1, true));
     }
 
     [Fact]
