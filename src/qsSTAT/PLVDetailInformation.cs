@@ -109,9 +109,9 @@ namespace qsSTAT
             for (int i = 0; i < machineIDs.Length; i++)
             {
                 string[] row = new string[2];
-                // Single throws when a machine ID from the alarm table has no catalog entry, or
-                // has more than one. The exception is not caught here.
-                row[0] = listMachineInfo.Single(machine => machine.id == machineIDs[i]).name;
+                // A machine ID from the alarm table with no catalog entry shows the ID itself; with
+                // several entries the first one is used.
+                row[0] = listMachineInfo.Where(machine => machine.id == machineIDs[i]).Select(machine => machine.name).DefaultIfEmpty(machineIDs[i]).First();
                 row[1] = getMachineAlarmCount(Connection, partID, machineIDs[i]).ToString();
                 lstPartInfo.Add(row);
             }
