@@ -256,6 +256,7 @@ namespace qsSTAT
                 }
 
                 hub.getRTMDataLoader().LoadRTMFromQuery(Connection, QueryHandle, XmlpcList, Connection.rtmOptionHelper.rtmConfiguration.data.machineItemForShortlink, Connection.rtmOptionHelper.machineId);
+                taskErrorCount = 0;
 
             }
             else
@@ -443,9 +444,9 @@ namespace qsSTAT
 
             if (Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].cavityInfo != null)
             {
-                // Sets STATEQUERY while polling. The loop exits only once letRTMsleep sets
-                // TASKWAITING.
-                while (Connection.rtmDataLockState != (int)RTMDATALOCK.TASKWAITING)
+                // Sets STATEQUERY while polling. The loop exits once letRTMsleep sets
+                // TASKWAITING, or when no monitoring task is running.
+                while (Connection.rtmDataLockState != (int)RTMDATALOCK.TASKWAITING && Connection.RTMTask != null && !Connection.RTMTask.IsCompleted)
                 {
                     Connection.rtmDataLockState = (int)RTMDATALOCK.STATEQUERY;
                     System.Threading.Thread.Sleep(1000);

@@ -71,10 +71,16 @@ public class RTMTests(ServerFixture server)
     /// <summary>A measured value, written to the store by direct SQL on the service, as a measuring station does.</summary>
     private static void Measure(Browser browser, int part, int characteristic, double value, int machine, int cavity, DateTime time)
     {
+        Sql(browser, FormattableString.Invariant(
+            $"INSERT INTO WERTEVAR VALUES ({part}, {characteristic}, {value}, 0, '{time:yyyy-MM-dd HH:mm:ss}', 'R', {cavity}, 'Miller', {machine})"));
+    }
+
+    /// <summary>A statement run on the store by direct SQL on the service.</summary>
+    private static void Sql(Browser browser, string statement)
+    {
         WELDETROConnection connection = WELDETROHub.connections[browser.Hub.ConnectionId];
         connection.ws.CreateDirectSQL(connection.Handle, out int sql);
-        Assert.Equal(0, connection.ws.ExecuteDirectSQL(connection.Handle, sql, FormattableString.Invariant(
-            $"INSERT INTO WERTEVAR VALUES ({part}, {characteristic}, {value}, 0, '{time:yyyy-MM-dd HH:mm:ss}', 'R', {cavity}, 'Miller', {machine})"), out _));
+        Assert.Equal(0, connection.ws.ExecuteDirectSQL(connection.Handle, sql, statement, out _));
         connection.ws.FreeDirectSQL(connection.Handle, sql);
     }
 
@@ -235,5 +241,37 @@ public class RTMTests(ServerFixture server)
         JObject cavities = JObject.Parse((string)(await browser.Next("setCavityCatalog"))[0]);
         Assert.Equal(2, (int)cavities["selected"]);
         Assert.Equal(["Cavity 1:1", "Cavity 2:2"], cavities["cavities"].Select(c => c["data"]["name"] + ":" + c["informations"]["evaluation"]));
+    }
+
+    [Fact]
+    public async Task MonitoringEndsAfterThreeFailedCyclesInARowAndValueGraphicsAreStillAnswered()
+    {
+        object Area(string id, int subType, object properties) => new { id, type = 10, subType, customProperties = properties };
+        object Graphics(int key) => new[] { new { graphicKey = key, graphicSubkey = 1 } };
+        string template = JsonConvert.SerializeObject(new { pages = new { items = new[] { new { id = "c1", contents = new[] {
+            Area("a1", 1, new { graphics = Graphics(3100) }), Area("a2", 3, new { kFields = new[] { new { key = 1, kField = 1001 } } }),
+            Area("a3", 2, new { graphics = Graphics(3200), rows = 2, cols = 1, typeView = 0 }), Area("a4", 4, new { showCavity = true }) } } } } });
+        await using Browser browser = await RTM();
+        await browser.Hub.InvokeAsync("setTreeFile", new ITreeFile { name = "Cavity page", type = 5, data = template });
+        await browser.Next("sendInfoMessage");
+        await browser.Hub.InvokeAsync("updateRTMOption", Config(new { machineId = 14 }, template: "Cavity page.json"));
+        await browser.Hub.InvokeAsync("setRTMGraphicSizes", "c1", 400, 300, 200, 100);
+        Assert.Equal(2, (int)JObject.Parse((string)(await browser.Next("setCavityCatalog"))[0])["selected"]);
+
+        // the machine leaves the catalog while the first cycle sleeps
+        Task monitoring = WELDETROHub.connections[browser.Hub.ConnectionId].RTMTask;
+        Sql(browser, "UPDATE CATALOGENTRY SET ENTRYKEY = -14 WHERE CATALOGKEY = 4060 AND ENTRYKEY = 14");
+        try
+        {
+            await monitoring.WaitAsync(TimeSpan.FromSeconds(40));
+        }
+        finally
+        {
+            Sql(browser, "UPDATE CATALOGENTRY SET ENTRYKEY = 14 WHERE CATALOGKEY = 4060 AND ENTRYKEY = -14");
+        }
+        Assert.Equal("No machine found for the id", (await Info(browser, ""))[2]);
+
+        // the cavity's value graphic does not wait for a monitoring that has ended
+        await browser.Hub.InvokeAsync("getRTMGraphicForValue", 3100, 1, 1).WaitAsync(TimeSpan.FromSeconds(10));
     }
 }
