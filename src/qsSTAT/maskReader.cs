@@ -61,7 +61,7 @@ namespace qsSTAT
                         // The return code of the conversion call is not checked; if jp is null or
                         // empty, DeserializeObject returns null and buildMask_Spinedit falls back
                         // to the limits from the XML.
-                        studyTypeFields = JsonConvert.DeserializeObject<QStudyTypeFields>(jp);
+                        studyTypeFields = JsonConvert.DeserializeObject<QStudyTypeFields>(jp ?? "");
                     }
 
 
