@@ -83,7 +83,7 @@ namespace qsSTAT
                 launcherConfig.shortLink != null &&
                 (launcherConfig.shortLink.options == null || launcherConfig.shortLink.options.application?.startApplication != true))
                 {
-                    hub.getShortLinkUtils().loadShortlink(Connection, launcherConfig, 244);
+                    hub.getShortLinkUtils().loadShortlink(Connection, launcherConfig, (int)GlobalNames.product.RTM);
                 }
                 else if (launcherConfig == null)
                 {

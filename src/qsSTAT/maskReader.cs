@@ -46,7 +46,7 @@ namespace qsSTAT
                 // Only module key 30 loads the study-type defaults, so for other modules
                 // studyTypeFields stays at whatever an earlier call on this instance left, which
                 // is null on a fresh reader.
-                if (Connection.ModuleKey == 30) //QSSTAT
+                if (Connection.ModuleKey == (int)StaticText.Module.QSSTAT)
                 {
                     // The current K2202 value of this part/characteristic is the input for the
                     // study-type conversion defaults; if this read fails, studyTypeFields is not
