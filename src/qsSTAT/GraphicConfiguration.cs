@@ -68,8 +68,8 @@ namespace qsSTAT
                 string GraphicInitRecord = JsonConvert.SerializeObject(grIn, Formatting.Indented);
 
                 string GraphicConfigAllText1 = "";
-                string error;
-                int wsret = Connection.ws.GetGraphicJson(Connection.Handle, GraphicInitRecord, GraphicConfigAllText1, out error, out GraphicConfigAllText, out string graphicInfo);
+                string outputJson;
+                int wsret = Connection.ws.GetGraphicJson(Connection.Handle, GraphicInitRecord, GraphicConfigAllText1, out outputJson, out GraphicConfigAllText, out string graphicInfo);
                 return wsret != 0 ? (String.IsNullOrEmpty(graphicInfo) ? wsret.ToString() : graphicInfo) : "";
             }
             catch (Exception)
