@@ -205,11 +205,15 @@ public class RTMTests(ServerFixture server)
         Assert.Equal("Robot cell 2", (await PartInfos(browser)).row[0]);
     }
 
+    /// <summary>An area of a template page: its kind (subType) and its settings.</summary>
+    private static object Area(string id, int subType, object properties) => new { id, type = 10, subType, customProperties = properties };
+
+    /// <summary>The graphics setting of an area: the one graphic with that key.</summary>
+    private static object Graphics(int key) => new[] { new { graphicKey = key, graphicSubkey = 1 } };
+
     [Fact]
     public async Task PagesTurnCycleByCycleWithTheirAreas()
     {
-        object Area(string id, int subType, object properties) => new { id, type = 10, subType, customProperties = properties };
-        object Graphics(int key) => new[] { new { graphicKey = key, graphicSubkey = 1 } };
         object info = new { kFields = new[] { new { key = 1, kField = 1001 } } };
         string template = JsonConvert.SerializeObject(new { pages = new { items = new[] {
             new { id = "p1", contents = new[] { Area("a1", 1, new { graphics = Graphics(3100) }), Area("a2", 3, info),
@@ -246,8 +250,6 @@ public class RTMTests(ServerFixture server)
     [Fact]
     public async Task MonitoringEndsAfterThreeFailedCyclesInARowAndValueGraphicsAreStillAnswered()
     {
-        object Area(string id, int subType, object properties) => new { id, type = 10, subType, customProperties = properties };
-        object Graphics(int key) => new[] { new { graphicKey = key, graphicSubkey = 1 } };
         string template = JsonConvert.SerializeObject(new { pages = new { items = new[] { new { id = "c1", contents = new[] {
             Area("a1", 1, new { graphics = Graphics(3100) }), Area("a2", 3, new { kFields = new[] { new { key = 1, kField = 1001 } } }),
             Area("a3", 2, new { graphics = Graphics(3200), rows = 2, cols = 1, typeView = 0 }), Area("a4", 4, new { showCavity = true }) } } } } });
