@@ -259,12 +259,13 @@ namespace qsSTAT
             if (dateTimeFilter.dynamicDateTime.calendarBaseComplete)
             {
                 // The month of the period start point is read into a variable named year. It is
-                // used as the month argument of the DateTime constructor below.
+                // used as the month argument of the DateTime constructor below; a day that month
+                // does not have in that year, e.g. February 29, becomes the month's last day.
                 int year = dateTimeFilter.dynamicDateTime.periodStartPoint.month;
                 int day = dateTimeFilter.dynamicDateTime.periodStartPoint.day;
                 TimeSpan time = TimeSpan.Parse(dateTimeFilter.dynamicDateTime.periodStartPoint.time);
 
-                tmpDateTime = new DateTime(tmpDateTimeFrom.Year, year, day);
+                tmpDateTime = new DateTime(tmpDateTimeFrom.Year, year, Math.Min(day, DateTime.DaysInMonth(tmpDateTimeFrom.Year, year)));
                 tmpDateTimeFrom = tmpDateTime.Add(time);
                 // idf we have normaly the year we have to check if the calculated date is in the past, if not we subtract one year
                 if (tmpDateTimeFrom.AddYears(dateTimeFilter.dynamicDateTime.period.year) > tmpDateTimeTo)
@@ -370,9 +371,9 @@ namespace qsSTAT
                 int day = dateTimeFilter.dynamicDateTime.periodStartPoint.day;
                 TimeSpan time = TimeSpan.Parse(dateTimeFilter.dynamicDateTime.periodStartPoint.time);
 
-                // Throws ArgumentOutOfRangeException when the start-point day does not exist in
-                // that month, e.g. day 31 in April. The caller's catch swallows it.
-                tmpDateTime = new DateTime(tmpDateTimeFrom.Year, tmpDateTimeFrom.Month, day);
+                // A start-point day that the month does not have, e.g. day 31 in April, becomes
+                // the month's last day.
+                tmpDateTime = new DateTime(tmpDateTimeFrom.Year, tmpDateTimeFrom.Month, Math.Min(day, DateTime.DaysInMonth(tmpDateTimeFrom.Year, tmpDateTimeFrom.Month)));
                 tmpDateTimeFrom = tmpDateTime.Add(time);
 
                 if (tmpDateTimeFrom.AddMonths(dateTimeFilter.dynamicDateTime.period.month) > tmpDateTimeTo)
@@ -685,7 +686,7 @@ namespace qsSTAT
 
         public string getDateForFilter(string date)
         {
-            DateTime parseDate = System.DateTime.ParseExact(date, "{0:yyyy/MM/dd}", CultureInfo.InvariantCulture);
+            DateTime parseDate = System.DateTime.ParseExact(date, "yyyy/MM/dd", CultureInfo.InvariantCulture);
             // An unescaped '/' is replaced by the current culture's date separator. getDateForMask
             // escapes it and always yields '/'.
             return String.Format("{0:yyyy/MM/dd}", parseDate);

@@ -15,8 +15,8 @@ namespace qsSTAT
 
 
         /// <summary>
-        /// Returns the engine's error text, or its return code, when the engine call reports a failure, and an empty
-        /// string on every other path, including when any step throws. The engine's
+        /// Returns the engine's error text, or its return code, when the engine call reports a failure, the exception's
+        /// message when any step throws, and an empty string on success. The engine's
         /// output in GraphicConfigAllText is not passed back to the caller.
         /// </summary>
         public string setGraphicConfig(WELDETROConnection Connection, double Width, double Height, string GraphicConfigAllText, string ConfigJson, int grKey, int grSubkey, int outFormat, bool save = true)
@@ -72,9 +72,9 @@ namespace qsSTAT
                 int wsret = Connection.ws.GetGraphicJson(Connection.Handle, GraphicInitRecord, GraphicConfigAllText1, out outputJson, out GraphicConfigAllText, out string graphicInfo);
                 return wsret != 0 ? (String.IsNullOrEmpty(graphicInfo) ? wsret.ToString() : graphicInfo) : "";
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                return "";
+                return e.Message;
             }
         }
 

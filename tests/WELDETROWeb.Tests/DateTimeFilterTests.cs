@@ -17,9 +17,9 @@ public class DateTimeFilterTests(ServerFixture server)
             .ToList();
     }
 
-    private static string Dynamic(string period, bool calendarBaseComplete, bool untilNow)
+    private static string Dynamic(string period, bool calendarBaseComplete, bool untilNow, int startDay = 1, int startMonth = 1)
     {
-        return "{\"isDynamicDateTime\":true,\"dynamicDateTime\":{\"period\":{" + period + "},\"periodStartPoint\":{\"weekday\":1,\"day\":1,\"month\":1,\"time\":\"00:00\",\"minutes\":0},"
+        return "{\"isDynamicDateTime\":true,\"dynamicDateTime\":{\"period\":{" + period + "},\"periodStartPoint\":{\"weekday\":1,\"day\":" + startDay + ",\"month\":" + startMonth + ",\"time\":\"00:00\",\"minutes\":0},"
             + "\"calendarBaseComplete\":" + calendarBaseComplete.ToString().ToLower() + ",\"calendarBaseCompleteUntilNow\":" + untilNow.ToString().ToLower() + "}}";
     }
 
@@ -60,6 +60,15 @@ public class DateTimeFilterTests(ServerFixture server)
         Assert.Equal(new DateTime(2024, 1, 1), dateTimeFilter.GetFirstDayOfQuarter(new DateTime(2024, 4, 15)));
         Assert.Equal(new DateTime(2023, 10, 1), dateTimeFilter.GetFirstDayOfQuarter(new DateTime(2024, 2, 10)));
         Assert.Equal(new DateTime(2024, 7, 1), dateTimeFilter.GetFirstDayOfQuarter(new DateTime(2024, 12, 1)));
+        Assert.Equal("2024/03/05", dateTimeFilter.getDateForFilter("2024/03/05"));
+
+        // complete months from day 31 and complete years from February 29, counted back to a month or year without that day
+        int months = Enumerable.Range(1, 3).First(m => DateTime.DaysInMonth(now.AddMonths(-m).Year, now.AddMonths(-m).Month) < 31);
+        Assert.Equal(2, Filters(await browser.Hub.InvokeAsync<string>("fillDateTimeFilterToHandle",
+            Dynamic("\"year\":-1,\"quarter\":-1,\"month\":" + months + ",\"week\":-1,\"day\":-1,\"hour\":-1,\"minute\":-1", true, false, 31))).Count);
+        int years = Enumerable.Range(1, 2).First(y => !DateTime.IsLeapYear(now.Year - y));
+        Assert.Equal(2, Filters(await browser.Hub.InvokeAsync<string>("fillDateTimeFilterToHandle",
+            Dynamic("\"year\":" + years + ",\"quarter\":-1,\"month\":-1,\"week\":-1,\"day\":-1,\"hour\":-1,\"minute\":-1", true, false, 29, 2))).Count);
 
         // a static calendar month
         List<Operations.FilterDefinition> month = Filters(await browser.Hub.InvokeAsync<string>("fillDateTimeFilterToHandle",

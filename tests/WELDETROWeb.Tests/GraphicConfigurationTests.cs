@@ -32,6 +32,9 @@ public class GraphicConfigurationTests(ServerFixture server)
         // a save the service refuses answers its return code
         server.Service.sessions.TryRemove(WELDETROHub.connections[browser.Hub.ConnectionId].Handle, out _);
         Assert.Equal(WELDETROLog.RC_NoValidHandle.ToString(), await browser.Hub.InvokeAsync<string>("setGraphicConfig", 400d, 300d, GraphicOutput, "{}", 5102, 1, 1, true));
+
+        // a graphic output without a configuration is not answered as a save
+        Assert.NotEqual("", await browser.Hub.InvokeAsync<string>("setGraphicConfig", 400d, 300d, "{}", "{}", 5102, 1, 1, true));
     }
 
     [Fact]
