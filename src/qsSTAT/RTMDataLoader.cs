@@ -80,8 +80,8 @@ namespace qsSTAT
             // Sentinel for "no parsed time yet"; it is compared against again below, so both
             // literals must stay identical.
             DateTime maxDate = new DateTime(1970, 01, 01, 00, 00, 00);
-            // This value is never read; the comparison below reads timeLastMeasurement directly
-            // from the page.
+            // The stored time as it was before this load; every Part node compares against it, so
+            // the time stored for the first node does not turn the later ones into "not new".
             DateTime dateChecker = Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].timeLastMeasurement;
             // Sent once per call, before any part-specific data, so the client knows which
             // template page the data belongs to.
@@ -276,9 +276,9 @@ namespace qsSTAT
                     } // ende infos erzeugen
                     cntPart++;
                 }
-                // True only if a parsed time is newer than the stored one. The result is computed
-                // for every Part node, not only for the evaluated part.
-                if (timesuccess) { sameResult = Connection.rtmOptionHelper.pages[Connection.rtmOptionHelper.activePage].timeLastMeasurement < maxDate; }
+                // True only if a parsed time is newer than the one stored before this load. The
+                // result is computed for every Part node, not only for the evaluated part.
+                if (timesuccess) { sameResult = dateChecker < maxDate; }
                 else { sameResult = true; }
 
                 if (kfieldssize > 0)
@@ -786,12 +786,12 @@ namespace qsSTAT
                     if (Connection.rtmOptionHelper.rtmConfiguration.data.item.editablePart?.selectedList != null)
                     {
                         List<PartCharElement> partCharElements = new List<PartCharElement>();
-                        foreach (PartCharElement partCharElement in Connection.rtmOptionHelper.rtmConfiguration.data.item.editablePart.selectedList)
+                        foreach (PartCharElement configuredElement in Connection.rtmOptionHelper.rtmConfiguration.data.item.editablePart.selectedList)
                         {
-                            // Changes the configured elements themselves: the part key is cut at
-                            // "__", and the char list is replaced by the ids of the selected rows
-                            // only.
-                            partCharElement.part = partCharElement.part.Split("__")[0];
+                            // A copy of the configured element, so the link can be made again: the
+                            // part key is cut at "__", and the char list is replaced by the ids of
+                            // the selected rows only.
+                            PartCharElement partCharElement = new PartCharElement { part = configuredElement.part.Split("__")[0], selectedCharList = configuredElement.selectedCharList };
 
                             List<string[]> charList = new List<string[]>();
 

@@ -268,18 +268,18 @@ namespace qsSTAT
             if (reportingValues.indicator[0] == 5)
             {
                 // Only the process index (indicator 5) takes the K4(...) separation codes, and all
-                // other indicators take the ACT_ names. Division values are 1 shift, 3 day and 2
-                // week, matched by case label rather than order. An unknown value leaves
-                // SeparationCode unset.
+                // other indicators take the ACT_ names. Division values are those of DIVISION: 1
+                // hour, 2 shift and 3 day, matched by case label rather than order. An unknown
+                // value leaves SeparationCode unset.
                 switch (reportingValues.division[0])
                 {
-                    case 1: //byShift
+                    case 1: //byHour
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "K4(4);";
                         break;
                     case 3: //byDay
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "K4(3);";
                         break;
-                    case 2: //byWeek
+                    case 2: //byShift
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "K4(14);";
                         break;
                 }
@@ -287,13 +287,13 @@ namespace qsSTAT
             {
                 switch (reportingValues.division[0])
                 {
-                    case 1: //byShift
+                    case 1: //byHour
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "ACT_HOUR";
                         break;
                     case 3: //byDay
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "ACT_DAY";
                         break;
-                    case 2: //byWeek
+                    case 2: //byShift
                         inParams.fields.GraphicNodesInfo.fields.SeparationCode = "ACT_SHIFT";
                         break;
                 }

@@ -203,6 +203,24 @@ public class RTMTests(ServerFixture server)
         Assert.Equal("Robot cell 1", (await PartInfos(browser)).row[0]);
         await browser.Hub.InvokeAsync("updateRTMOption", Config(new { machineId = 15 }));
         Assert.Equal("Robot cell 2", (await PartInfos(browser)).row[0]);
+
+        // each part the preselection loads reports the first cycle's measurement as new
+        await using Browser preselection = await RTM();
+        await preselection.Hub.InvokeAsync("updateRTMOption", Config(new { preselectionName = "Robot cells" }));
+        await preselection.Hub.InvokeAsync("setRTMGraphicSizes", Page, 400, 300, 200, 100);
+        Assert.True((await PartInfos(preselection)).newMeasurement);
+        Assert.True((await PartInfos(preselection)).newMeasurement);
+
+        // the statistics link of the configured item keeps its selected characteristics when it is opened again
+        await using Browser item = await RTM();
+        await item.Hub.InvokeAsync("updateRTMOption", Config(new { item = new { editablePart = new { selectedList = new[] {
+            new { part = "5__1", selectedCharList = new[] { new[] { "true", "Angle", "501" }, new[] { "false", "Height", "502" } } } } } } }));
+        foreach (int opening in new[] { 1, 2 })
+        {
+            await item.Hub.InvokeAsync("openQsSTATFromRTM", "100", "");
+            JToken part = JObject.Parse(new Utils(null).decompressConfig(((string)(await item.Next("startShortLink"))[1]).Split("?config=")[1]))["shortLink"]["options"]["application"]["partCharList"].Single();
+            Assert.Equal("5:501", part["part"] + ":" + string.Join(",", part["selectedCharList"].Select(c => c[0])));
+        }
     }
 
     /// <summary>An area of a template page: its kind (subType) and its settings.</summary>
