@@ -84,6 +84,12 @@ public class RTMTests(ServerFixture server)
         connection.ws.FreeDirectSQL(connection.Handle, sql);
     }
 
+    /// <summary>The application settings of the launch link a startShortLink message carries.</summary>
+    private static JObject LinkApplication(object[] link)
+    {
+        return JObject.Parse(new Utils(null).decompressConfig(((string)link[1]).Split("?config=")[1]))["shortLink"]["options"]["application"] as JObject;
+    }
+
     [Fact]
     public async Task MonitoringSendsEachCycleTheNewestValuesOfTheMachine()
     {
@@ -126,7 +132,7 @@ public class RTMTests(ServerFixture server)
         await browser.Hub.InvokeAsync("openQsSTATFromRTM", "100", "2024-03-01 08:00:00");
         object[] link = await browser.Next("startShortLink");
         Assert.Equal(241, link[0]);
-        JObject application = JObject.Parse(new Utils(null).decompressConfig(((string)link[1]).Split("?config=")[1]))["shortLink"]["options"]["application"] as JObject;
+        JObject application = LinkApplication(link);
         Assert.Equal(("5", 100), ((string)application["partCharList"][0]["part"], (int)application["valueCountLimit"]));
         Assert.Equal(["10=15", "4=2024/03/01 08:00:00"], application["filter"]["quickFilter"]["filterFields"].Select(f => f["kfield"] + "=" + f["value"]));
 
@@ -218,7 +224,7 @@ public class RTMTests(ServerFixture server)
         foreach (int opening in new[] { 1, 2 })
         {
             await item.Hub.InvokeAsync("openQsSTATFromRTM", "100", "");
-            JToken part = JObject.Parse(new Utils(null).decompressConfig(((string)(await item.Next("startShortLink"))[1]).Split("?config=")[1]))["shortLink"]["options"]["application"]["partCharList"].Single();
+            JToken part = LinkApplication(await item.Next("startShortLink"))["partCharList"].Single();
             Assert.Equal("5:501", part["part"] + ":" + string.Join(",", part["selectedCharList"].Select(c => c[0])));
         }
     }
